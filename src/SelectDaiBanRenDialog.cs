@@ -131,6 +131,8 @@ namespace CarTransactioin
 				this.c_SexDaiBanRen.Text = model.Sex;
 				this.c_NationDaiBanRen.Text = model.Nation;
 				this.c_CountryDaiBanRen.Text = model.Country;
+				byte[] photo = service.GetCardPhoto_DaiBanRens(model.Code, MainFrame.CUSTOMURL);
+				this.p_Photo.Image = (photo == null || photo.Length == 0) ? null : this.BytesToBitmap(photo);
 			}
 			else
 			{
@@ -142,6 +144,7 @@ namespace CarTransactioin
 				this.c_SexDaiBanRen.Text = "";
 				this.c_NationDaiBanRen.Text = "";
 				this.c_CountryDaiBanRen.Text = "";
+				this.p_Photo.Image = null;
 			}
 		}
 

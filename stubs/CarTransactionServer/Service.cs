@@ -1,0 +1,92 @@
+// Stand-in for the business server: the one service object; each contract's operations are in
+// their own file (I*.cs). All answers are computed from the data loaded from Data.xml.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.ServiceModel;
+
+namespace CarTransactionServerStandIn
+{
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single)]
+    public partial class Service
+    {
+        /// <summary>The tables, in memory; tests may read and set them directly.</summary>
+        public readonly DataSet Data = new DataSet("CarTransactionServer");
+
+        /// <summary>Each table and its columns (name, or name:type).</summary>
+        static readonly string[] Schema =
+        {
+            "Departments: DepartmentMark, DepartmentName, CardNumber:int, ZhiZhaoNumber:int, XSZNumber:int",
+            "Users: UserName, DepartmentMark, RealName, AK, SK, UseMyAK",
+            "DaiBanRens: ID:long, DepartmentMark, RealName, Code, Address, Tel, Sex, Nation, Country, State:int, Photo:bytes",
+            "SetUp_CarKind: CarKind",
+            "Setup_BianMa1: BianMa, KindName",
+            "Setup_BianMa2: BianMa, KindName, BianMa1",
+            "CarPinPai: brand_id, brand_name",
+            "CarXi: series_id, brand_id, series_name",
+            "CarModel: model_id:int, series_id, model_name, model_price:double",
+            "GongDans: ID:long, GongDanNumber, DepartmentMark, BuyDepartment, BuyAddress, BuyCardCode, BuyTel, BuyNation, BuySex, BuyIsEnterprise, BuyCountry, "
+                + "MailDepartment, MailAddress, MailCardCode, MailTel, MailNation, MailSex, MailIsEnterprise, MailCountry, CarPai, CarDengJi, CarKind, CarShiBie, "
+                + "CarFactory, CarManager, CarIsElectric, FDJNumber, Oil, PingGuPrice:double, BeiZhu, UserName, JiaoYiKind, UseKind, ChanDi, UseYear, "
+                + "ArchiveState:int, State:int, DaiBanRenMail, DaiBanRenTelMail, DaiBanRenAddressMail, DaiBanRenCodeMail, DaiBanRenNationMail, DaiBanRenSexMail, "
+                + "DaiBanRenCountryMail, DaiBanRenBuy, DaiBanRenTelBuy, DaiBanRenAddressBuy, DaiBanRenCodeBuy, DaiBanRenNationBuy, DaiBanRenSexBuy, "
+                + "DaiBanRenCountryBuy, PingGuNumber, ContractNumber, QueRenShuNumber, ZhengMingDanNumber, GongDanDate:date, DengJiDate:date",
+            "CarInvoices: ID:long, DepartmentMark, InvoiceDaiMa, InvoiceNumber, InvoiceState, InvoiceKind, GongDanNumber, KaiPiaoDate:date, UserName, "
+                + "CarPai, CarFactory, BuyDepartment, MailDepartment, FuKuanJinE:double, BeiZhu",
+            "PuInvoices: ID:long, DepartmentMark, InvoiceDaiMa, InvoiceNumber, InvoiceState, InvoiceKind, GongDanNumber, KaiPiaoDate:date, UserName, "
+                + "BuyDepartment, CarKind, BianMa1, BianMa2, HanShui:double, ShuiLv:double, WeiShui:double, ShuiE:double, BeiZhu",
+        };
+
+        public Service(string dataFile)
+        {
+            foreach (string line in Schema)
+            {
+                string[] parts = line.Split(':');
+                DataTable table = Data.Tables.Add(parts[0].Trim());
+                foreach (string column in line.Substring(parts[0].Length + 1).Split(','))
+                {
+                    string[] c = column.Trim().Split(':');
+                    table.Columns.Add(c[0], ColumnType(c.Length > 1 ? c[1] : "string"));
+                }
+            }
+            Data.ReadXml(dataFile, XmlReadMode.IgnoreSchema);
+        }
+
+        static Type ColumnType(string name)
+        {
+            switch (name)
+            {
+                case "int": return typeof(int);
+                case "long": return typeof(long);
+                case "double": return typeof(double);
+                case "date": return typeof(DateTime);
+                case "bytes": return typeof(byte[]);
+                default: return typeof(string);
+            }
+        }
+
+        IEnumerable<DataRow> Rows(string table)
+        {
+            return Data.Tables[table].Rows.Cast<DataRow>();
+        }
+
+        /// <summary>A model of type T filled from the row's columns of the same names.</summary>
+        static T ToModel<T>(DataRow row) where T : new()
+        {
+            if (row == null) return default(T);
+            T model = new T();
+            foreach (PropertyInfo p in typeof(T).GetProperties())
+            {
+                if (row.Table.Columns.Contains(p.Name) && !row.IsNull(p.Name)) p.SetValue(model, row[p.Name]);
+            }
+            return model;
+        }
+
+        static List<T> ToList<T>(IEnumerable<DataRow> rows) where T : new()
+        {
+            return rows.Select(ToModel<T>).ToList();
+        }
+    }
+}
