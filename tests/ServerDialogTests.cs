@@ -4,8 +4,7 @@ using Xunit;
 
 namespace CarTransactioin.Tests
 {
-    [Collection("server")]
-    public class ServerDialogTests
+    public class ServerDialogTests : IClassFixture<ServerFixture>
     {
         [Fact]
         public void SelectDaiBanRenListsTheApprovedAgentsAndHandsTheChosenOneBack()

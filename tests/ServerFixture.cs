@@ -1,45 +1,52 @@
 using System;
-using System.Data;
+using System.Diagnostics;
 using System.IO;
-using System.ServiceModel;
-using CarTransactionServerStandIn;
+using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace CarTransactioin.Tests
 {
     /// <summary>
-    /// Hosts the server stand-in in the test process on the tests' port (App.config's endpoints) and
-    /// points the program's address at it.
+    /// Runs the server stand-in as its own process, as a user runs it, on the tests' port (App.config's
+    /// endpoints), and points the program's address at it. Each test class gets a fresh server with
+    /// the seed data.
     /// </summary>
     public class ServerFixture : IDisposable
     {
         public const string Address = "http://127.0.0.1:18733/CarTransactionServer/";
-        public static readonly string DataFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data.xml");
+        public static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory;
 
-        public readonly Service Service = new Service(DataFile);
-        readonly ServiceHost host;
+        Process server;
 
         public ServerFixture()
         {
-            host = CarTransactionServerStandIn.Program.Start(Address, Service);
+            Start(Path.Combine(Bin, "Data.xml"));
             MainFrame.SERVERADDRESS = Address;
+            // As Program.Main: no WinForms SynchronizationContext, which deadlocks Mono's synchronous server calls.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(null);
         }
 
-        /// <summary>Puts the seed data back, for a test that changes it.</summary>
-        public void Reset()
+        /// <summary>Starts the server anew on the data in dataFile.</summary>
+        public void Start(string dataFile)
         {
-            Service.Data.Clear();
-            Service.Data.ReadXml(DataFile, XmlReadMode.IgnoreSchema);
+            Dispose();
+            server = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Bin, "CarTransactionServer.exe") + "\" " + Address + " \"" + dataFile + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            // It prints its address once it listens.
+            server.StandardOutput.ReadLine();
         }
 
         public void Dispose()
         {
-            host.Close();
+            if (server == null) return;
+            server.Kill();
+            server.WaitForExit();
+            server = null;
         }
-    }
-
-    [CollectionDefinition("server")]
-    public class ServerCollection : ICollectionFixture<ServerFixture>
-    {
     }
 }

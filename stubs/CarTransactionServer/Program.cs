@@ -14,7 +14,7 @@ namespace CarTransactionServerStandIn
         static void Main(string[] args)
         {
             string address = args.Length > 0 ? args[0] : DefaultAddress;
-            string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data.xml");
+            string data = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data.xml");
             Start(address, new Service(data));
             Console.WriteLine("CarTransactionServer stand-in listening at " + address);
             Thread.Sleep(Timeout.Infinite);

@@ -9,7 +9,7 @@ using System.ServiceModel;
 
 namespace CarTransactionServerStandIn
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single, UseSynchronizationContext = false)]
     public partial class Service
     {
         /// <summary>The tables, in memory; tests may read and set them directly.</summary>
