@@ -5,6 +5,7 @@ namespace CarTransactioin
     using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
+    using CarTransactioin.CarTransactionServer;
 
     public class GongDanFindDialog : UserControl
     {

@@ -45,6 +45,7 @@ namespace CarTransactioin
 			this.m_Invoice.Name = "m_Invoice";
 			this.m_Invoice.Size = new System.Drawing.Size(68, 21);
 			this.m_Invoice.Text = "开具发票";
+			this.m_Invoice.Click += new System.EventHandler(this.m_Invoice_Click);
 			// 
 			// m_Report
 			// 

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace CarTransactioin
@@ -16,6 +17,18 @@ namespace CarTransactioin
 		public MainFrame()
 		{
 			InitializeComponent();
+		}
+
+		/// <summary>Shows a job's screen in the window, in place of the one shown before.</summary>
+		private void ShowInMain(Control screen)
+		{
+			while (p_Main.Controls.Count > 0) p_Main.Controls[0].Dispose();
+			p_Main.Controls.Add(screen);
+		}
+
+		private void m_Invoice_Click(object sender, EventArgs e)
+		{
+			ShowInMain(new GongDanFindDialog());
 		}
 	}
 }

@@ -1,14 +1,56 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 
 namespace CarTransactioin.Tests
 {
-    /// <summary>Finds a form's controls by name, as a user finds them on screen.</summary>
+    /// <summary>Drives the program's screens as a user does: finds controls by name, acts in modal dialogs and answers message boxes.</summary>
     public static class Ui
     {
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Acts on the next shown form that fits, once (a modal dialog runs its own message loop, where the timer ticks).</summary>
+        public static Watch When(Func<Form, bool> fits, Action<Form> act)
+        {
+            return new Watch(fits, act);
+        }
+
+        public static Watch When<T>(Action<T> act) where T : Form
+        {
+            return new Watch(f => f is T, f => act((T)f));
+        }
+
+        /// <summary>Clicks the button of the next message box (Mono's MessageBoxForm; buttons "Yes", "No", "OK").</summary>
+        public static Watch Answer(string button)
+        {
+            return new Watch(f => f.GetType().Name == "MessageBoxForm", f => f.Controls.OfType<Button>().First(b => b.Text == button).PerformClick());
+        }
+
+        public class Watch : IDisposable
+        {
+            readonly Timer timer = new Timer { Interval = 100 };
+            public bool Seen;
+
+            public Watch(Func<Form, bool> fits, Action<Form> act)
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && fits(f));
+                    if (form == null) return;
+                    Dispose();
+                    Seen = true;
+                    act(form);
+                };
+                timer.Start();
+            }
+
+            public void Dispose()
+            {
+                timer.Stop();
+            }
         }
     }
 }
