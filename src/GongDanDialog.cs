@@ -1,13 +1,10 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using CarTransactioin.YeWu.GongDan;
 using System.Drawing;
-using CarTransactioin.YeWu.ZhengMingDan;
-using CarTransactioin.YeWu.WeiTuo;
 using Maticsoft.Model;
 using System.Threading.Tasks;
-using CarTransactioin.YeWu.LvYou;
+using CarTransactioin.CarTransactionServer;
 
 namespace CarTransactioin
 {
@@ -333,7 +330,7 @@ namespace CarTransactioin
 
             if (MessageBox.Show("确实要添加新工单吗？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                CarTransactioin.Maticsoft.Model.GongDans vo = new CarTransactioin.Maticsoft.Model.GongDans();
+                Maticsoft.Model.GongDans vo = new Maticsoft.Model.GongDans();
                 // The order number and document numbers are sent empty. ArchiveState 0 and State 1
                 // are the values a new order starts with.
                 vo.GongDanNumber = "";
@@ -414,7 +411,7 @@ namespace CarTransactioin
             IGongDans bll = WcfInvokeFactory.CreateServiceByUrl<IGongDans>(MainFrame.SERVERADDRESS);
             // The grid carries only summary columns, so the full record is fetched to fill the
             // form.
-            CarTransactioin.Maticsoft.Model.GongDans vo = bll.GetModel_GongDans(MainFrame.DEPARTMENTMARK, m_ID);
+            Maticsoft.Model.GongDans vo = bll.GetModel_GongDans(MainFrame.DEPARTMENTMARK, m_ID);
             if (vo != null)
             {
                 txt_DepartmentBuy.Text = vo.BuyDepartment;
@@ -526,7 +523,7 @@ namespace CarTransactioin
                 // The record is re-read from the server and only the form fields are overwritten.
                 // Values the form never shows (order number, State, UserName, GongDanDate,
                 // document numbers) keep their stored values.
-                CarTransactioin.Maticsoft.Model.GongDans vo = bll.GetModel_GongDans(MainFrame.DEPARTMENTMARK, m_ID);
+                Maticsoft.Model.GongDans vo = bll.GetModel_GongDans(MainFrame.DEPARTMENTMARK, m_ID);
                 if (vo != null)
                 {
                     // The archive check uses the server's current ArchiveState, not the grid. An

@@ -39,6 +39,7 @@ namespace CarTransactioin
 			this.m_GongDan.Name = "m_GongDan";
 			this.m_GongDan.Size = new System.Drawing.Size(68, 21);
 			this.m_GongDan.Text = "工单管理";
+			this.m_GongDan.Click += new System.EventHandler(this.m_GongDan_Click);
 			// 
 			// m_Invoice
 			// 
@@ -52,6 +53,7 @@ namespace CarTransactioin
 			this.m_Report.Name = "m_Report";
 			this.m_Report.Size = new System.Drawing.Size(68, 21);
 			this.m_Report.Text = "综合报表";
+			this.m_Report.Click += new System.EventHandler(this.m_Report_Click);
 			// 
 			// p_Main
 			// 

@@ -13,6 +13,7 @@ namespace CarTransactioin
 		public static string DEPARTMENTMARK = Properties.Settings.Default.DepartmentMark;
 		public static string USERNAME = Properties.Settings.Default.UserName;
 		public static string CUSTOMURL = Properties.Settings.Default.CustomUrl;
+		public static ShiBieDialog ShiBieDialogHandle;
 
 		public MainFrame()
 		{
@@ -26,9 +27,19 @@ namespace CarTransactioin
 			p_Main.Controls.Add(screen);
 		}
 
+		private void m_GongDan_Click(object sender, EventArgs e)
+		{
+			ShowInMain(new GongDanDialog());
+		}
+
 		private void m_Invoice_Click(object sender, EventArgs e)
 		{
 			ShowInMain(new GongDanFindDialog());
+		}
+
+		private void m_Report_Click(object sender, EventArgs e)
+		{
+			new ZongHeReportDialog().ShowDialog();
 		}
 	}
 }

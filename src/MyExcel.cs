@@ -15,9 +15,9 @@ namespace CarTransactioin
         public _Worksheet xSt = null;
         public MyExcel(string sheetName)
         {
-            // Creates Excel through its COM class id and casts the result to the interop
-            // Application type.
-            Excel.Application excel = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            // new Application() creates the interop type's CoClass: Excel, here the stand-in Excel
+            // (stubs/Excel). Looking Excel up by its COM class id aborts Mono.
+            Excel.Application excel = new Excel.Application();
             excel.ErrorCheckingOptions.BackgroundChecking = false;//去掉右上角的提示绿色。
             exc = excel;
             if (exc == null)
@@ -39,7 +39,7 @@ namespace CarTransactioin
         {
             // Missing.Value is the marker used to leave optional COM arguments out.
             missing = System.Reflection.Missing.Value;
-            Excel.Application excel = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            Excel.Application excel = new Excel.Application();
             exc = excel;
             Microsoft.Office.Interop.Excel.Workbooks workbooks = exc.Workbooks;
             xBk = workbooks.Add(sheetName);
@@ -58,9 +58,10 @@ namespace CarTransactioin
         /// <summary>
         /// 创建新的工作表并返回
         /// </summary>
+        /// <param name="xBk">工作簿</param>
         /// <param name="sheetName"></param>
         /// <returns></returns>
-        public _Worksheet AddSheet(string sheetName)
+        public _Worksheet AddSheet(_Workbook xBk, string sheetName)
         {
             _Worksheet addxSt = (_Worksheet)xBk.Sheets.Add(System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
             addxSt.Name = sheetName;

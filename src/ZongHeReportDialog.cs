@@ -2,13 +2,10 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Maticsoft.Model;
-using Maticsoft.BLL;
 using System.ServiceModel;
-using WMPLib;
 using System.Threading;
 using CarTransactioin.CarTransactionServer;
 using System.Runtime.InteropServices;
-using TinyMes.EntInterface;
 using AForge.Video.DirectShow;
 
 namespace CarTransactioin

@@ -112,6 +112,8 @@ namespace CarTransactioin.Tests
         public void IssuesAVatInvoiceWithTheChosenCarKindAndCodes()
         {
             Choose("202612120001");
+            // The order has a VAT invoice already: the question, answered 是.
+            using (Ui.Answer("Yes"))
             using (Ui.When<CarKindPopupDialog>(d =>
             {
                 Ui.Find<MyComboBox>(d, "c_CarKind").SetValue("轻型普通货车");
@@ -131,8 +133,9 @@ namespace CarTransactioin.Tests
             }
             DataTable issued = WcfInvokeFactory.CreateServiceByUrl<CarTransactionServer.IPuInvoices>(MainFrame.SERVERADDRESS)
                 .GetGongDanInvoice_PuInvoices(MainFrame.DEPARTMENTMARK, "202612120001").Tables[0];
-            Assert.Equal("109030301", issued.Rows[0]["BianMa2"]);
-            Assert.Equal(1223.30, (double)issued.Rows[0]["ShuiE"], 2);
+            DataRow made = issued.Rows.Cast<DataRow>().Single(r => r["InvoiceNumber"].ToString().StartsWith("000002"));
+            Assert.Equal("109030301", made["BianMa2"]);
+            Assert.Equal(1223.30, (double)made["ShuiE"], 2);
         }
 
         [Fact]

@@ -8,5 +8,7 @@ namespace Maticsoft.Model
     [Serializable]
     public class CarPinPai
     {
+        public string brand_id { get; set; }
+        public string brand_name { get; set; }
     }
 }

@@ -8,5 +8,8 @@ namespace Maticsoft.Model
     [Serializable]
     public class CarXi
     {
+        public string series_id { get; set; }
+        public string brand_id { get; set; }
+        public string series_name { get; set; }
     }
 }

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.ServiceModel;
 using Maticsoft.Model;
 
@@ -14,6 +15,27 @@ namespace CarTransactionServerStandIn
     {
         [OperationContract]
         GongDans GetModel_GongDans(string DepartmentMark, long ID);
+
+        [OperationContract]
+        int GetRecordCount_GongDans(string DepartmentMark, string UserName);
+
+        [OperationContract]
+        DataSet GetPageList_GongDans(string DepartmentMark, int PerPageCount, int CurrentPage, string UserName);
+
+        [OperationContract]
+        bool Add_GongDans(GongDans model);
+
+        [OperationContract]
+        bool Update_GongDans(string DepartmentMark, GongDans model);
+
+        [OperationContract]
+        bool Delete_GongDans(string DepartmentMark, long ID);
+
+        [OperationContract]
+        GongDans GetModelByGongDanNumber_GongDans(string DepartmentMark, string GongDanNumber);
+
+        [OperationContract]
+        bool UpdateMemo_GongDans(string DepartmentMark, long ID, string Memo);
 
         [OperationContract]
         int GetRecordCountFind_GongDans(string DepartmentMark, int State, string GongDanNumber, string CarPai, string BuyDepartment, string MailDepartment, string DaiBanRen, string StartDate, string EndDate, string UserName);
@@ -38,6 +60,69 @@ namespace CarTransactionServerStandIn
         public GongDans GetModel_GongDans(string DepartmentMark, long ID)
         {
             return ToModel<GongDans>(Order(DepartmentMark, ID));
+        }
+
+        IEnumerable<DataRow> UserOrders(string DepartmentMark, string UserName)
+        {
+            return Rows("GongDans").Where(r => (string)r["DepartmentMark"] == DepartmentMark && (string)r["UserName"] == UserName);
+        }
+
+        public int GetRecordCount_GongDans(string DepartmentMark, string UserName)
+        {
+            return UserOrders(DepartmentMark, UserName).Count();
+        }
+
+        public DataSet GetPageList_GongDans(string DepartmentMark, int PerPageCount, int CurrentPage, string UserName)
+        {
+            return OrderPage(UserOrders(DepartmentMark, UserName), PerPageCount, CurrentPage);
+        }
+
+        static void Fill(DataRow row, GongDans model)
+        {
+            foreach (PropertyInfo p in typeof(GongDans).GetProperties()) row[p.Name] = p.GetValue(model) ?? (object)DBNull.Value;
+        }
+
+        /// <summary>Numbers the order: its date and its place among the department's orders of that day.</summary>
+        public bool Add_GongDans(GongDans model)
+        {
+            DataTable table = Data.Tables["GongDans"];
+            string day = model.GongDanDate.ToString("yyyyMMdd");
+            model.ID = NextID(table);
+            model.GongDanNumber = day + (Rows("GongDans").Count(r => (string)r["DepartmentMark"] == model.DepartmentMark && ((string)r["GongDanNumber"]).StartsWith(day)) + 1).ToString("0000");
+            DataRow row = table.NewRow();
+            Fill(row, model);
+            table.Rows.Add(row);
+            return true;
+        }
+
+        public bool Update_GongDans(string DepartmentMark, GongDans model)
+        {
+            DataRow order = Order(DepartmentMark, model.ID);
+            if (order == null) return false;
+            Fill(order, model);
+            return true;
+        }
+
+        public bool Delete_GongDans(string DepartmentMark, long ID)
+        {
+            DataRow order = Order(DepartmentMark, ID);
+            if (order == null) return false;
+            order.Delete();
+            Data.Tables["GongDans"].AcceptChanges();
+            return true;
+        }
+
+        public GongDans GetModelByGongDanNumber_GongDans(string DepartmentMark, string GongDanNumber)
+        {
+            return ToModel<GongDans>(Rows("GongDans").FirstOrDefault(r => (string)r["DepartmentMark"] == DepartmentMark && (string)r["GongDanNumber"] == GongDanNumber));
+        }
+
+        public bool UpdateMemo_GongDans(string DepartmentMark, long ID, string Memo)
+        {
+            DataRow order = Order(DepartmentMark, ID);
+            if (order == null) return false;
+            order["BeiZhu"] = Memo;
+            return true;
         }
 
         IEnumerable<DataRow> Find(string DepartmentMark, int State, string GongDanNumber, string CarPai, string BuyDepartment, string MailDepartment, string DaiBanRen, string StartDate, string EndDate, string UserName)

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 
@@ -59,6 +60,54 @@ namespace CarTransactionServerStandIn
             if (invoice == null || (string)invoice["InvoiceState"] != "已使用") return false;
             invoice["InvoiceState"] = "已作废";
             return true;
+        }
+    
+
+        /// <summary>The department's invoices issued in [StartDate, EndDate) (yyyy-MM-dd), of that state ("0": every state) and user ("": every user); the stock is never listed.</summary>
+        List<DataRow> Issued(string table, string DepartmentMark, string InvoiceState, string UserName, string StartDate, string EndDate)
+        {
+            DateTime start = DateTime.Parse(StartDate, CultureInfo.InvariantCulture), end = DateTime.Parse(EndDate, CultureInfo.InvariantCulture);
+            return Rows(table).Where(r => (string)r["DepartmentMark"] == DepartmentMark && (string)r["InvoiceState"] != "未使用"
+                && (InvoiceState == "0" || (string)r["InvoiceState"] == InvoiceState) && (UserName == "" || (string)r["UserName"] == UserName)
+                && (DateTime)r["KaiPiaoDate"] >= start && (DateTime)r["KaiPiaoDate"] < end).OrderBy(r => (DateTime)r["KaiPiaoDate"]).ToList();
+        }
+
+        /// <summary>A table named "ds" of the given columns (name, or name:type) and rows.</summary>
+        static DataSet Table(string columns, IEnumerable<object[]> rows)
+        {
+            DataTable table = new DataTable("ds");
+            foreach (string column in columns.Split(','))
+            {
+                string[] c = column.Trim().Split(':');
+                table.Columns.Add(c[0], ColumnType(c.Length > 1 ? c[1] : "string"));
+            }
+            foreach (object[] row in rows) table.Rows.Add(row);
+            DataSet ds = new DataSet();
+            ds.Tables.Add(table);
+            return ds;
+        }
+
+        static bool Voided(DataRow r)
+        {
+            return (string)r["InvoiceState"] == "已作废";
+        }
+
+        static bool Red(DataRow r)
+        {
+            return (string)r["InvoiceKind"] == "红字";
+        }
+
+        static string Sum(IEnumerable<DataRow> rows, string column)
+        {
+            return rows.Sum(r => (double)r[column]).ToString("f2");
+        }
+
+        /// <summary>Per user: counts of all, valid (not voided), voided and red-letter invoices, and the valid invoices' sums of the amount columns.</summary>
+        DataSet PerUser(List<DataRow> issued, params string[] amounts)
+        {
+            return Table("UserName, ZongShu:int, YouXiao:int, ZuoFei:int, ChongHong:int, " + string.Join(", ", amounts),
+                issued.GroupBy(r => (string)r["UserName"]).OrderBy(g => g.Key).Select(g => new object[] { g.Key, g.Count(), g.Count(r => !Voided(r)), g.Count(Voided), g.Count(Red) }
+                    .Concat(amounts.Select(a => Sum(g.Where(r => !Voided(r)), a))).ToArray()));
         }
     }
 }

@@ -33,6 +33,8 @@ namespace CarTransactionServerStandIn
                 + "ArchiveState:int, State:int, DaiBanRenMail, DaiBanRenTelMail, DaiBanRenAddressMail, DaiBanRenCodeMail, DaiBanRenNationMail, DaiBanRenSexMail, "
                 + "DaiBanRenCountryMail, DaiBanRenBuy, DaiBanRenTelBuy, DaiBanRenAddressBuy, DaiBanRenCodeBuy, DaiBanRenNationBuy, DaiBanRenSexBuy, "
                 + "DaiBanRenCountryBuy, PingGuNumber, ContractNumber, QueRenShuNumber, ZhengMingDanNumber, GongDanDate:date, DengJiDate:date",
+            "DingJins: ID:long, DepartmentMark, GongDanNumber, JinE:double, State, UserName, ShouDate:date",
+            "Archives: ID:long, DepartmentMark, GongDanNumber, ArchiveName, PhotoKind, UserName, UploadDate:date, FileData:bytes",
             "CarInvoices: ID:long, DepartmentMark, InvoiceDaiMa, InvoiceNumber, InvoiceState, InvoiceKind, GongDanNumber, KaiPiaoDate:date, UserName, "
                 + "CarPai, CarFactory, BuyDepartment, MailDepartment, FuKuanJinE:double, BeiZhu",
             "PuInvoices: ID:long, DepartmentMark, InvoiceDaiMa, InvoiceNumber, InvoiceState, InvoiceKind, GongDanNumber, KaiPiaoDate:date, UserName, "
@@ -82,6 +84,11 @@ namespace CarTransactionServerStandIn
                 if (row.Table.Columns.Contains(p.Name) && !row.IsNull(p.Name)) p.SetValue(model, row[p.Name]);
             }
             return model;
+        }
+
+        static long NextID(DataTable table)
+        {
+            return table.Rows.Count == 0 ? 1 : table.Rows.Cast<DataRow>().Max(r => (long)r["ID"]) + 1;
         }
 
         static List<T> ToList<T>(IEnumerable<DataRow> rows) where T : new()

@@ -1,0 +1,14 @@
+// Stand-in for Microsoft.Office.Interop.Excel (see Application.cs).
+using System.Runtime.InteropServices;
+
+namespace Microsoft.Office.Interop.Excel
+{
+    [ComImport, Guid("000208D8-0000-0000-C000-000000000046")]
+    public interface _Worksheet
+    {
+        string Name { get; set; }
+        Range Cells { get; }
+        Range Rows { get; }
+        void Activate();
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace CarTransactioin.Tests
+{
+    /// <summary>综合报表 from MainFrame's entry, against the server stand-in's seeded invoices, written by the Excel stand-in.</summary>
+    public class ReportTests : IClassFixture<ServerFixture>
+    {
+        static string[][] Sheet(string folder, string name)
+        {
+            return File.ReadAllLines(Path.Combine(folder, name + ".tsv")).Select(l => l.Split('\t')).ToArray();
+        }
+
+        static string Cell(string[][] sheet, int row, int column)
+        {
+            string[] cells = sheet[row - 1];
+            return column <= cells.Length ? cells[column - 1] : "";
+        }
+
+        [Fact]
+        public void TheReportSheetsComeOutComputedFromTheInvoices()
+        {
+            string excel = Path.Combine(Path.GetTempPath(), "report-test-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(excel);
+            Environment.SetEnvironmentVariable("STANDIN_EXCEL_DIR", excel);
+            string folder = null;
+            using (MainFrame frame = new MainFrame())
+            using (Ui.Watch progress = Ui.When<ProcessDialog>(p => { }))
+            using (Ui.When<ZongHeReportDialog>(d =>
+            {
+                Ui.Find<DateTimePicker>(d, "txt_StartDate").Value = new DateTime(2026, 12, 1);
+                Ui.Find<DateTimePicker>(d, "txt_EndDate").Value = new DateTime(2026, 12, 31);
+                Ui.Answer("Yes");
+                Ui.Find<Button>(d, "MakeReport").PerformClick();
+                Stopwatch waited = Stopwatch.StartNew();
+                while (folder == null && waited.Elapsed < TimeSpan.FromSeconds(60))
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                    folder = Directory.GetDirectories(excel).FirstOrDefault(f => Directory.GetFiles(f).Length == 5);
+                }
+                d.Close();
+            }))
+            {
+                frame.Show();
+                frame.MainMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "综合报表").PerformClick();
+                Assert.True(progress.Seen);
+            }
+            Assert.NotNull(folder);
+
+            string[][] used = Sheet(folder, "二手车发票使用情况明细表");
+            Assert.Equal(new[] { "00000092", "00000093", "00000091", "00000094" }, Enumerable.Range(4, 4).Select(r => Cell(used, r, 4)).ToArray());
+            Assert.Equal("是", Cell(used, 4, 11));
+            Assert.Equal("是", Cell(used, 7, 12));
+            Assert.Equal("合计： 共有 4 张发票  有效张数：3   作废张数：1    红字张数：1        开具金额： 150000.00 元 ", Cell(used, 8, 1));
+            Assert.Equal(new[] { "admin", "2", "2", "0", "1", "0.00" }, Enumerable.Range(1, 6).Select(c => Cell(used, 11, c)).ToArray());
+            Assert.Equal(new[] { "clerk", "2", "1", "1", "0", "150000.00" }, Enumerable.Range(1, 6).Select(c => Cell(used, 12, c)).ToArray());
+
+            string[][] vat = Sheet(folder, "增值税普通发票使用情况明细表");
+            Assert.Equal("京C24680", Cell(vat, 4, 5));
+            Assert.Equal("合计： 共有 4 张发票  有效张数：3   作废张数：1    红字张数：1     含税金额： 150000.00 元      未税金额： 145631.07 元      税额： 4368.93 元 ", Cell(vat, 8, 1));
+            Assert.Equal(new[] { "clerk", "2", "1", "1", "0", "150000.00", "145631.07", "4368.93" }, Enumerable.Range(1, 8).Select(c => Cell(vat, 12, c)).ToArray());
+
+            string[][] summary = Sheet(folder, "发票使用情况统计表");
+            Assert.Equal(new[] { "4 张", "3 张", "1 张", "1 张", "150000.00 元", "150000.00 元", "-42000.00 元" }, Enumerable.Range(4, 7).Select(r => Cell(summary, r, 2)).ToArray());
+            Assert.Equal(new[] { "4 张", "3 张", "1 张", "1 张", "150000.00 元", "145631.07 元", "4368.93 元" }, Enumerable.Range(14, 7).Select(r => Cell(summary, r, 2)).ToArray());
+
+            string[][] usedVoided = Sheet(folder, "二手车发票作废明细表");
+            Assert.Equal("00000092", Cell(usedVoided, 4, 3));
+            Assert.Equal("合计： 共作废 1 张，开票金额：150000.00 元 ", Cell(usedVoided, 5, 1));
+            string[][] vatVoided = Sheet(folder, "增值税普通发票作废明细表");
+            Assert.Equal("合计： 共作废 1 张，含税金额：150000.00 元  未税金额：145631.07 元  税额：4368.93", Cell(vatVoided, 5, 1));
+        }
+    }
+}
