@@ -21,11 +21,17 @@ namespace CarTransactioin.Tests
 
         public ServerFixture()
         {
-            Start(Path.Combine(Bin, "Data.xml"));
+            Reset();
             MainFrame.SERVERADDRESS = Address;
             // As Program.Main: no WinForms SynchronizationContext, which deadlocks Mono's synchronous server calls.
             WindowsFormsSynchronizationContext.AutoInstall = false;
             SynchronizationContext.SetSynchronizationContext(null);
+        }
+
+        /// <summary>Starts the server anew on the seed data, for a test that changed it.</summary>
+        public void Reset()
+        {
+            Start(Path.Combine(Bin, "Data.xml"));
         }
 
         /// <summary>Starts the server anew on the data in dataFile.</summary>

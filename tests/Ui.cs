@@ -29,19 +29,29 @@ namespace CarTransactioin.Tests
             return new Watch(f => f.GetType().Name == "MessageBoxForm", f => f.Controls.OfType<Button>().First(b => b.Text == button).PerformClick());
         }
 
+        /// <summary>Clicks the buttons of the next message boxes, one box each, in turn.</summary>
+        public static Watch Answers(params string[] buttons)
+        {
+            Watch watch = null;
+            watch = new Watch(f => f.GetType().Name == "MessageBoxForm", f => f.Controls.OfType<Button>().First(b => b.Text == buttons[watch.Count - 1]).PerformClick(), buttons.Length);
+            return watch;
+        }
+
         public class Watch : IDisposable
         {
             readonly Timer timer = new Timer { Interval = 100 };
-            public bool Seen;
+            public int Count;
+            public bool Seen { get { return Count > 0; } }
 
-            public Watch(Func<Form, bool> fits, Action<Form> act)
+            public Watch(Func<Form, bool> fits, Action<Form> act, int times = 1)
             {
+                Form last = null;
                 timer.Tick += (s, e) =>
                 {
-                    Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && fits(f));
+                    Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f != last && fits(f));
                     if (form == null) return;
-                    Dispose();
-                    Seen = true;
+                    last = form;
+                    if (++Count == times) Dispose();
                     act(form);
                 };
                 timer.Start();
