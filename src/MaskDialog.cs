@@ -48,16 +48,18 @@ namespace CarTransactioin
 		private void MaskDialog_MouseUp(object sender, MouseEventArgs e)
 		{
 			if (!m_Dragging) return;
-			m_Dragging = false;
 			MaskDialog_MouseMove(sender, e);
+			m_Dragging = false;
 			if (m_Area.Width <= 0 || m_Area.Height <= 0) return;
 			Rectangle screen = RectangleToScreen(m_Area);
 			// The layer goes first, so the snap takes the screen under it.
 			Hide();
 			Application.DoEvents();
 			Thread.Sleep(100);
-			MainFrame.ShiBieDialogHandle.Snap(screen.X, screen.Y, screen.Width, screen.Height);
-			MainFrame.ShiBieDialogHandle.Show();
+			ShiBieDialog recognition = MainFrame.ShiBieDialogHandle;
+			recognition.Snap(screen.X, screen.Y, screen.Width, screen.Height);
+			// This layer runs on the recognition's worker thread: the window is shown on its own thread.
+			recognition.Invoke(new Action(recognition.Show));
 			Close();
 		}
 	}

@@ -103,12 +103,12 @@ namespace CarTransactioin
             {
                 // 571 shows the clip-area grid and line settings below y=401. 437 cuts the form
                 // back to the video and options.
-                this.Height = 571;
+                this.Height = (int)(571 * CurrentAutoScaleDimensions.Height / AutoScaleDimensions.Height);
                 bt_More.Text = "隐藏裁剪区域设置";
             }
             else
             {
-                this.Height = 437;
+                this.Height = (int)(437 * CurrentAutoScaleDimensions.Height / AutoScaleDimensions.Height);
                 bt_More.Text = "显示裁剪区域设置";
             }
 
@@ -574,7 +574,7 @@ namespace CarTransactioin
                 }
                 else
                 {
-                    this.Hide();
+                    this.Invoke(new Action(this.Hide));
                     // The dialog is hidden and given 300 ms before MaskDialog opens, so this
                     // topmost window does not cover the screen area picked next.
                     Thread.Sleep(300);
@@ -606,7 +606,7 @@ namespace CarTransactioin
                 }
                 else
                 {
-                    this.Hide();
+                    this.Invoke(new Action(this.Hide));
                     Thread.Sleep(300);
                     MaskDialog m = new MaskDialog();
                     m.ShowDialog();
@@ -634,7 +634,7 @@ namespace CarTransactioin
                 }
                 else
                 {
-                    this.Hide();
+                    this.Invoke(new Action(this.Hide));
                     Thread.Sleep(300);
                     MaskDialog m = new MaskDialog();
                     m.ShowDialog();

@@ -29,10 +29,13 @@ namespace CarTransactioin.Tests
             Directory.CreateDirectory(excel);
             Environment.SetEnvironmentVariable("STANDIN_EXCEL_DIR", excel);
             string folder = null;
+            ProcessDialog wait = null;
+            ZongHeReportDialog report = null;
             using (MainFrame frame = new MainFrame())
-            using (Ui.Watch progress = Ui.When<ProcessDialog>(p => { }))
+            using (Ui.Watch progress = Ui.When<ProcessDialog>(p => wait = p))
             using (Ui.When<ZongHeReportDialog>(d =>
             {
+                report = d;
                 Ui.Find<DateTimePicker>(d, "txt_StartDate").Value = new DateTime(2026, 12, 1);
                 Ui.Find<DateTimePicker>(d, "txt_EndDate").Value = new DateTime(2026, 12, 31);
                 Ui.Answer("Yes");
@@ -51,6 +54,9 @@ namespace CarTransactioin.Tests
                 frame.MainMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "综合报表").PerformClick();
                 Assert.True(progress.Seen);
             }
+            // The program leaves both undisposed; their finalizers fail under Mono when the test domain unloads.
+            wait.Dispose();
+            report.Dispose();
             Assert.NotNull(folder);
 
             string[][] used = Sheet(folder, "二手车发票使用情况明细表");
