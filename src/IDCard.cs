@@ -16,7 +16,8 @@ namespace CarTransactioin
         public string[] ReadIDCard()
         {
             string[] fields = new string[9] { "", "", "", "", "", "", "", "", "" };
-            string reader = new CUntily().GetParameterSetup().MoRenYueDuQi;
+            CUntily untily = new CUntily();
+            string reader = untily.GetParameterSetup().MoRenYueDuQi;
             if (reader == "HX-FDX3S")
             {
                 int port = 1001; // USB
@@ -39,7 +40,7 @@ namespace CarTransactioin
                         start += widths[i];
                     }
                     fields[1] = fields[1] == "1" ? "男" : "女";
-                    fields[2] = new CUntily().m_NationList[int.Parse(fields[2]) - 1];
+                    fields[2] = untily.m_NationList[int.Parse(fields[2]) - 1];
                 }
             }
             else if (reader == "ID100")

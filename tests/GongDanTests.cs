@@ -3,7 +3,6 @@ using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -54,21 +53,17 @@ namespace CarTransactioin.Tests
 
         void Handler(string method, EventArgs e)
         {
-            typeof(GongDanDialog).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e });
+            Ui.Raise(form, method, e);
         }
 
         string[] Column(string name)
         {
-            return ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Select(r => r[name].ToString()).ToArray();
+            return Ui.Column(grid, name);
         }
 
-        /// <summary>Clicks the order's row, as a user does.</summary>
         void Choose(string gongDanNumber)
         {
-            int row = Array.IndexOf(Column("GongDanNumber"), gongDanNumber);
-            grid.CurrentCell = grid.Rows[row].Cells[1];
-            grid.Rows[row].Selected = true;
-            Handler("dataGridView1_CellClick", new DataGridViewCellEventArgs(1, row));
+            Ui.Choose(form, grid, gongDanNumber);
         }
 
         static void WaitFor(Func<bool> done)
@@ -88,7 +83,7 @@ namespace CarTransactioin.Tests
             Assert.Equal(new[] { "202612120001", "202612030001", "202612010001" }, Column("GongDanNumber"));
             PageBar pager = Get<PageBar>("pageBar1");
             pager.PageSize = 2;
-            typeof(PageBar).GetMethod("bt_Next_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pager, new object[] { null, null });
+            Ui.Raise(pager, "bt_Next_LinkClicked", null);
             Assert.Equal(new[] { "202612010001" }, Column("GongDanNumber"));
 
             Assert.Contains("小型轿车", Get<ComboBox>("c_CarKind").Items.Cast<object>().Select(i => i.ToString()));

@@ -33,16 +33,12 @@ namespace CarTransactioin.Tests
 
         string[] Column(string name)
         {
-            return ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Select(r => r[name].ToString()).ToArray();
+            return Ui.Column(grid, name);
         }
 
         void Choose(string gongDanNumber)
         {
-            int row = Array.IndexOf(Column("GongDanNumber"), gongDanNumber);
-            grid.CurrentCell = grid.Rows[row].Cells[1];
-            grid.Rows[row].Selected = true;
-            typeof(GongDanFindDialog).GetMethod("dataGridView1_CellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(find, new object[] { grid, new DataGridViewCellEventArgs(1, row) });
+            Ui.Choose(find, grid, gongDanNumber);
         }
 
         void Click(string name)
@@ -58,7 +54,7 @@ namespace CarTransactioin.Tests
 
             PageBar pager = Ui.Find<PageBar>(find, "pageBar1");
             pager.PageSize = 2;
-            typeof(PageBar).GetMethod("bt_Next_LinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(pager, new object[] { null, null });
+            Ui.Raise(pager, "bt_Next_LinkClicked", null);
             Assert.Equal(new[] { "202612010001" }, Column("GongDanNumber"));
             Assert.Equal("第2/2页 共3条", Ui.Find<Label>(pager, "l_Info").Text);
             pager.PageSize = 30;
@@ -162,8 +158,7 @@ namespace CarTransactioin.Tests
             }))
             {
                 Choose("202612030001");
-                typeof(GongDanFindDialog).GetMethod("dataGridView1_CellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(find, new object[] { grid, new DataGridViewCellEventArgs(1, grid.CurrentRow.Index) });
+                Ui.Raise(find, "dataGridView1_CellDoubleClick", new DataGridViewCellEventArgs(1, grid.CurrentRow.Index));
             }
 
             Choose("202612030001");

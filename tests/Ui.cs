@@ -1,5 +1,7 @@
 using System;
+using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace CarTransactioin.Tests
@@ -10,6 +12,27 @@ namespace CarTransactioin.Tests
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Raises an event the way its control does: calls the handler the owner wired to it.</summary>
+        public static void Raise(object owner, string handler, EventArgs e)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { null, e });
+        }
+
+        /// <summary>A column of the table a grid shows.</summary>
+        public static string[] Column(DataGridView grid, string name)
+        {
+            return ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Select(r => r[name].ToString()).ToArray();
+        }
+
+        /// <summary>Clicks the row of an order in the owner's order list, as a user does.</summary>
+        public static void Choose(Control owner, DataGridView grid, string gongDanNumber)
+        {
+            int row = Array.IndexOf(Column(grid, "GongDanNumber"), gongDanNumber);
+            grid.CurrentCell = grid.Rows[row].Cells[1];
+            grid.Rows[row].Selected = true;
+            Raise(owner, "dataGridView1_CellClick", new DataGridViewCellEventArgs(1, row));
         }
 
         /// <summary>Acts on the next shown form that fits, once (a modal dialog runs its own message loop, where the timer ticks).</summary>

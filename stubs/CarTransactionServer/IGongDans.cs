@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
-using System.Reflection;
 using System.ServiceModel;
 using Maticsoft.Model;
 
@@ -57,6 +56,11 @@ namespace CarTransactionServerStandIn
             return Rows("GongDans").FirstOrDefault(r => (string)r["DepartmentMark"] == DepartmentMark && (long)r["ID"] == ID);
         }
 
+        DataRow Order(string DepartmentMark, string GongDanNumber)
+        {
+            return Rows("GongDans").FirstOrDefault(r => (string)r["DepartmentMark"] == DepartmentMark && (string)r["GongDanNumber"] == GongDanNumber);
+        }
+
         public GongDans GetModel_GongDans(string DepartmentMark, long ID)
         {
             return ToModel<GongDans>(Order(DepartmentMark, ID));
@@ -75,11 +79,6 @@ namespace CarTransactionServerStandIn
         public DataSet GetPageList_GongDans(string DepartmentMark, int PerPageCount, int CurrentPage, string UserName)
         {
             return OrderPage(UserOrders(DepartmentMark, UserName), PerPageCount, CurrentPage);
-        }
-
-        static void Fill(DataRow row, GongDans model)
-        {
-            foreach (PropertyInfo p in typeof(GongDans).GetProperties()) row[p.Name] = p.GetValue(model) ?? (object)DBNull.Value;
         }
 
         /// <summary>Numbers the order: its date and its place among the department's orders of that day.</summary>
@@ -114,7 +113,7 @@ namespace CarTransactionServerStandIn
 
         public GongDans GetModelByGongDanNumber_GongDans(string DepartmentMark, string GongDanNumber)
         {
-            return ToModel<GongDans>(Rows("GongDans").FirstOrDefault(r => (string)r["DepartmentMark"] == DepartmentMark && (string)r["GongDanNumber"] == GongDanNumber));
+            return ToModel<GongDans>(Order(DepartmentMark, GongDanNumber));
         }
 
         public bool UpdateMemo_GongDans(string DepartmentMark, long ID, string Memo)
@@ -130,8 +129,7 @@ namespace CarTransactionServerStandIn
             Func<DataRow, string, string, bool> has = (r, column, text) => text == "" || r[column].ToString().Contains(text);
             DateTime start = StartDate == "" ? DateTime.MinValue : DateTime.ParseExact(StartDate, "yyyyMMdd", CultureInfo.InvariantCulture);
             DateTime end = EndDate == "" ? DateTime.MaxValue : DateTime.ParseExact(EndDate, "yyyyMMdd", CultureInfo.InvariantCulture);
-            return Rows("GongDans").Where(r => (string)r["DepartmentMark"] == DepartmentMark && (string)r["UserName"] == UserName
-                && (State == 0 || (int)r["State"] == State)
+            return UserOrders(DepartmentMark, UserName).Where(r => (State == 0 || (int)r["State"] == State)
                 && has(r, "GongDanNumber", GongDanNumber) && has(r, "CarPai", CarPai) && has(r, "BuyDepartment", BuyDepartment)
                 && has(r, "MailDepartment", MailDepartment) && has(r, "DaiBanRenMail", DaiBanRen)
                 && (DateTime)r["GongDanDate"] >= start && (DateTime)r["GongDanDate"] < end);
@@ -150,22 +148,14 @@ namespace CarTransactionServerStandIn
         /// <summary>One page of orders, newest first, with the columns the lists show; a page below 1 is the first.</summary>
         DataSet OrderPage(IEnumerable<DataRow> orders, int PerPageCount, int CurrentPage)
         {
-            DataTable page = new DataTable("ds");
-            foreach (string column in new[] { "ID:long", "GongDanNumber", "BuyDepartment", "BuyAddress", "MailDepartment", "MailAddress", "CarPai", "CarFactory", "PingGuPrice:double",
-                "DaiBanRenMail", "GongDanDate:date", "State", "ArchiveState", "BeiZhu", "RealName" })
-            {
-                string[] c = column.Split(':');
-                page.Columns.Add(c[0], ColumnType(c.Length > 1 ? c[1] : "string"));
-            }
-            foreach (DataRow r in orders.OrderByDescending(r => (DateTime)r["GongDanDate"]).Skip((Math.Max(CurrentPage, 1) - 1) * PerPageCount).Take(PerPageCount))
-            {
-                DataRow user = Rows("Users").FirstOrDefault(u => (string)u["UserName"] == (string)r["UserName"]);
-                page.Rows.Add(r["ID"], r["GongDanNumber"], r["BuyDepartment"], r["BuyAddress"], r["MailDepartment"], r["MailAddress"], r["CarPai"], r["CarFactory"], r["PingGuPrice"],
-                    r["DaiBanRenMail"], r["GongDanDate"], StateText[(int)r["State"]], ArchiveStateText[(int)r["ArchiveState"]], r["BeiZhu"], user == null ? "" : user["RealName"]);
-            }
-            DataSet ds = new DataSet();
-            ds.Tables.Add(page);
-            return ds;
+            return Table("ID:long, GongDanNumber, BuyDepartment, BuyAddress, MailDepartment, MailAddress, CarPai, CarFactory, PingGuPrice:double, "
+                + "DaiBanRenMail, GongDanDate:date, State, ArchiveState, BeiZhu, RealName",
+                orders.OrderByDescending(r => (DateTime)r["GongDanDate"]).Skip((Math.Max(CurrentPage, 1) - 1) * PerPageCount).Take(PerPageCount).Select(r =>
+                {
+                    DataRow user = Rows("Users").FirstOrDefault(u => (string)u["UserName"] == (string)r["UserName"]);
+                    return new object[] { r["ID"], r["GongDanNumber"], r["BuyDepartment"], r["BuyAddress"], r["MailDepartment"], r["MailAddress"], r["CarPai"], r["CarFactory"], r["PingGuPrice"],
+                        r["DaiBanRenMail"], r["GongDanDate"], StateText[(int)r["State"]], ArchiveStateText[(int)r["ArchiveState"]], r["BeiZhu"], user == null ? "" : user["RealName"] };
+                }));
         }
 
         public List<int> GetAlreadyInvoiceNumber(string DepartmentMark, string GongDanNumber)

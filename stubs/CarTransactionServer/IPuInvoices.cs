@@ -56,7 +56,7 @@ namespace CarTransactionServerStandIn
             return Table("KaiPiaoDate, GongDanNumber, InvoiceDaiMa, InvoiceNumber, CarPai, BuyDepartment, HanShui:double, WeiShui:double, ShuiE:double, UserName, InvoiceState, InvoiceKind, BeiZhu",
                 Issued("PuInvoices", DepartmentMark, InvoiceState, UserName, StartDate, EndDate).Select(r => new object[] { ((DateTime)r["KaiPiaoDate"]).ToString("yyyy-MM-dd"),
                     r["GongDanNumber"], r["InvoiceDaiMa"], r["InvoiceNumber"],
-                    Rows("GongDans").Where(o => (string)o["DepartmentMark"] == DepartmentMark && (string)o["GongDanNumber"] == r["GongDanNumber"].ToString()).Select(o => o["CarPai"]).FirstOrDefault(),
+                    Order(DepartmentMark, r["GongDanNumber"].ToString())?["CarPai"],
                     r["BuyDepartment"], r["HanShui"], r["WeiShui"], r["ShuiE"], r["UserName"], r["InvoiceState"], r["InvoiceKind"], r["BeiZhu"] }));
         }
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
-using System.Reflection;
 
 namespace CarTransactionServerStandIn
 {
@@ -29,13 +28,10 @@ namespace CarTransactionServerStandIn
         {
             DataRow invoice = Invoice(table, DepartmentMark, InvoiceDaiMa, InvoiceNumber);
             if (invoice == null || (string)invoice["InvoiceState"] != "未使用") return false;
-            foreach (PropertyInfo p in model.GetType().GetProperties())
-            {
-                if (invoice.Table.Columns.Contains(p.Name)) invoice[p.Name] = p.GetValue(model) ?? (object)DBNull.Value;
-            }
+            Fill(invoice, model);
             invoice["InvoiceState"] = "已使用";
             invoice["KaiPiaoDate"] = DateTime.Now;
-            DataRow order = Rows("GongDans").FirstOrDefault(r => (string)r["DepartmentMark"] == DepartmentMark && (string)r["GongDanNumber"] == invoice["GongDanNumber"].ToString());
+            DataRow order = Order(DepartmentMark, invoice["GongDanNumber"].ToString());
             if (order != null && (int)order["State"] != 4) order["State"] = 3;
             return true;
         }
@@ -70,21 +66,6 @@ namespace CarTransactionServerStandIn
             return Rows(table).Where(r => (string)r["DepartmentMark"] == DepartmentMark && (string)r["InvoiceState"] != "未使用"
                 && (InvoiceState == "0" || (string)r["InvoiceState"] == InvoiceState) && (UserName == "" || (string)r["UserName"] == UserName)
                 && (DateTime)r["KaiPiaoDate"] >= start && (DateTime)r["KaiPiaoDate"] < end).OrderBy(r => (DateTime)r["KaiPiaoDate"]).ToList();
-        }
-
-        /// <summary>A table named "ds" of the given columns (name, or name:type) and rows.</summary>
-        static DataSet Table(string columns, IEnumerable<object[]> rows)
-        {
-            DataTable table = new DataTable("ds");
-            foreach (string column in columns.Split(','))
-            {
-                string[] c = column.Trim().Split(':');
-                table.Columns.Add(c[0], ColumnType(c.Length > 1 ? c[1] : "string"));
-            }
-            foreach (object[] row in rows) table.Rows.Add(row);
-            DataSet ds = new DataSet();
-            ds.Tables.Add(table);
-            return ds;
         }
 
         static bool Voided(DataRow r)

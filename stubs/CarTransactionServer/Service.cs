@@ -45,15 +45,31 @@ namespace CarTransactionServerStandIn
         {
             foreach (string line in Schema)
             {
-                string[] parts = line.Split(':');
-                DataTable table = Data.Tables.Add(parts[0].Trim());
-                foreach (string column in line.Substring(parts[0].Length + 1).Split(','))
-                {
-                    string[] c = column.Trim().Split(':');
-                    table.Columns.Add(c[0], ColumnType(c.Length > 1 ? c[1] : "string"));
-                }
+                string name = line.Substring(0, line.IndexOf(':'));
+                AddColumns(Data.Tables.Add(name), line.Substring(name.Length + 1));
             }
             Data.ReadXml(dataFile, XmlReadMode.IgnoreSchema);
+        }
+
+        /// <summary>Adds the columns of a list "name, name:type, ...".</summary>
+        static void AddColumns(DataTable table, string columns)
+        {
+            foreach (string column in columns.Split(','))
+            {
+                string[] c = column.Trim().Split(':');
+                table.Columns.Add(c[0], ColumnType(c.Length > 1 ? c[1] : "string"));
+            }
+        }
+
+        /// <summary>A table named "ds" of the given columns (name, or name:type) and rows.</summary>
+        static DataSet Table(string columns, IEnumerable<object[]> rows)
+        {
+            DataTable table = new DataTable("ds");
+            AddColumns(table, columns);
+            foreach (object[] row in rows) table.Rows.Add(row);
+            DataSet ds = new DataSet();
+            ds.Tables.Add(table);
+            return ds;
         }
 
         static Type ColumnType(string name)
@@ -84,6 +100,15 @@ namespace CarTransactionServerStandIn
                 if (row.Table.Columns.Contains(p.Name) && !row.IsNull(p.Name)) p.SetValue(model, row[p.Name]);
             }
             return model;
+        }
+
+        /// <summary>Copies the model's properties into the row's columns of the same names.</summary>
+        static void Fill(DataRow row, object model)
+        {
+            foreach (PropertyInfo p in model.GetType().GetProperties())
+            {
+                if (row.Table.Columns.Contains(p.Name)) row[p.Name] = p.GetValue(model) ?? (object)DBNull.Value;
+            }
         }
 
         static long NextID(DataTable table)
