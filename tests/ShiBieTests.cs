@@ -86,7 +86,7 @@ namespace CarTransactioin.Tests
         /// <summary>显示裁剪区域设置: the grid and the line settings below the video.</summary>
         static void ShowClipSettings(ShiBieDialog dialog)
         {
-            typeof(ShiBieDialog).GetMethod("bt_More_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { null, null });
+            Ui.Raise(dialog, "bt_More_LinkClicked", null);
         }
 
         /// <summary>The department's paid counts on the server: ID card, business licence, vehicle licence.</summary>
@@ -192,6 +192,14 @@ namespace CarTransactioin.Tests
         /// <summary>Presses the button and pumps until the worker thread has filled the field.</summary>
         void Recognise(ShiBieDialog dialog, string button, string field, string value)
         {
+            // As a user, press only once the last recognition has ended: each worker ends by aborting
+            // whatever thread the dialog's myThread names, which may already be the next one.
+            FieldInfo worker = typeof(ShiBieDialog).GetField("myThread", BindingFlags.NonPublic | BindingFlags.Instance);
+            while (worker.GetValue(dialog) != null && ((Thread)worker.GetValue(dialog)).IsAlive)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
             Get<Control>(gongDan, field).Text = "";
             Get<ToolStrip>(dialog, "toolStrip1").Items[button].PerformClick();
             DateTime deadline = DateTime.Now.AddSeconds(20);
