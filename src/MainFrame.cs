@@ -39,7 +39,7 @@ namespace CarTransactioin
 
 		private void m_Report_Click(object sender, EventArgs e)
 		{
-			new ZongHeReportDialog().ShowDialog();
+			using (ZongHeReportDialog report = new ZongHeReportDialog()) report.ShowDialog();
 		}
 	}
 }

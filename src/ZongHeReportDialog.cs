@@ -767,6 +767,7 @@ namespace CarTransactioin
             // brought forward.
             ExcelToTopName("Microsoft Excel - Sheet1");//对应excel标题
            
+            this.BeginInvoke(new MethodInvoker(delegate { waitDlg.Close(); }));
             if (this.t.IsAlive) this.t.Abort();
         }
         /// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -22,42 +22,65 @@ namespace CarTransactioin.Tests
             return column <= cells.Length ? cells[column - 1] : "";
         }
 
-        [Fact]
-        public void TheReportSheetsComeOutComputedFromTheInvoices()
+        /// <summary>
+        /// Makes the report for a range from MainFrame's menu, as a user does, and closes the report window
+        /// once the sheets are written and the wait box has closed itself; gives the sheets' folder. A wait
+        /// box still up 10 s after the sheets are written is closed here, and fails the test.
+        /// </summary>
+        static string MakeReport(DateTime start, DateTime end)
         {
             string excel = Path.Combine(Path.GetTempPath(), "report-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(excel);
             Environment.SetEnvironmentVariable("STANDIN_EXCEL_DIR", excel);
             string folder = null;
+            bool closedByTest = false;
             ProcessDialog wait = null;
-            ZongHeReportDialog report = null;
             using (MainFrame frame = new MainFrame())
-            using (Ui.Watch progress = Ui.When<ProcessDialog>(p => wait = p))
+            using (Timer check = new Timer { Interval = 100 })
             using (Ui.When<ZongHeReportDialog>(d =>
             {
-                report = d;
-                Ui.Find<DateTimePicker>(d, "txt_StartDate").Value = new DateTime(2026, 12, 1);
-                Ui.Find<DateTimePicker>(d, "txt_EndDate").Value = new DateTime(2026, 12, 31);
+                Ui.Find<DateTimePicker>(d, "txt_StartDate").Value = start;
+                Ui.Find<DateTimePicker>(d, "txt_EndDate").Value = end;
+                Stopwatch waited = Stopwatch.StartNew();
+                TimeSpan written = TimeSpan.MaxValue;
+                // The wait box runs its own message loop, where this timer ticks too.
+                check.Tick += (s, e) =>
+                {
+                    wait = (ProcessDialog)typeof(ZongHeReportDialog).GetField("waitDlg", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d);
+                    folder = folder ?? Directory.GetDirectories(excel).FirstOrDefault(f => Directory.GetFiles(f).Length == 5);
+                    if (folder != null && written == TimeSpan.MaxValue) written = waited.Elapsed;
+                    bool up = wait != null && wait.Visible;
+                    if (up && (waited.Elapsed > TimeSpan.FromSeconds(60) || waited.Elapsed - written > TimeSpan.FromSeconds(10)))
+                    {
+                        closedByTest = true;
+                        wait.Close();
+                    }
+                    else if (!up && (folder != null || waited.Elapsed > TimeSpan.FromSeconds(60)))
+                    {
+                        check.Stop();
+                        d.Close();
+                    }
+                };
+                check.Start();
                 Ui.Answer("Yes");
                 Ui.Find<Button>(d, "MakeReport").PerformClick();
-                Stopwatch waited = Stopwatch.StartNew();
-                while (folder == null && waited.Elapsed < TimeSpan.FromSeconds(60))
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(50);
-                    folder = Directory.GetDirectories(excel).FirstOrDefault(f => Directory.GetFiles(f).Length == 5);
-                }
-                d.Close();
             }))
             {
                 frame.Show();
                 frame.MainMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "综合报表").PerformClick();
-                Assert.True(progress.Seen);
             }
-            // The program leaves both undisposed; their finalizers fail under Mono when the test domain unloads.
+            Assert.NotNull(wait);
+            // The program leaves the wait box undisposed; its finalizer fails under Mono when the test domain unloads.
             wait.Dispose();
-            report.Dispose();
+            Assert.False(closedByTest);
             Assert.NotNull(folder);
+            return folder;
+        }
+
+        [Fact]
+        public void TheReportSheetsComeOutComputedFromTheInvoices()
+        {
+            string folder = MakeReport(new DateTime(2026, 12, 1), new DateTime(2026, 12, 31));
 
             string[][] used = Sheet(folder, "二手车发票使用情况明细表");
             Assert.Equal(new[] { "00000092", "00000093", "00000091", "00000094" }, Enumerable.Range(4, 4).Select(r => Cell(used, r, 4)).ToArray());
@@ -81,6 +104,15 @@ namespace CarTransactioin.Tests
             Assert.Equal("合计： 共作废 1 张，开票金额：150000.00 元 ", Cell(usedVoided, 5, 1));
             string[][] vatVoided = Sheet(folder, "增值税普通发票作废明细表");
             Assert.Equal("合计： 共作废 1 张，含税金额：150000.00 元  未税金额：145631.07 元  税额：4368.93", Cell(vatVoided, 5, 1));
+        }
+
+        [Fact]
+        public void AMonthWithoutInvoicesGivesSheetsOfZerosAndTheWaitBoxCloses()
+        {
+            string folder = MakeReport(new DateTime(2026, 9, 1), new DateTime(2026, 9, 30));
+            Assert.Equal("合计： 共有 0 张发票  有效张数：0   作废张数：0    红字张数：0        开具金额： 0.00 元 ", Cell(Sheet(folder, "二手车发票使用情况明细表"), 4, 1));
+            string[][] summary = Sheet(folder, "发票使用情况统计表");
+            Assert.Equal(new[] { "0 张", "0 张", "0 张", "0 张", "0.00 元", "0.00 元", "0.00 元" }, Enumerable.Range(4, 7).Select(r => Cell(summary, r, 2)).ToArray());
         }
     }
 }

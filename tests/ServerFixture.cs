@@ -21,11 +21,11 @@ namespace CarTransactioin.Tests
 
         public ServerFixture()
         {
-            Reset();
             MainFrame.SERVERADDRESS = Address;
             // As Program.Main: no WinForms SynchronizationContext, which deadlocks Mono's synchronous server calls.
             WindowsFormsSynchronizationContext.AutoInstall = false;
             SynchronizationContext.SetSynchronizationContext(null);
+            Reset();
         }
 
         /// <summary>Starts the server anew on the seed data, for a test that changed it.</summary>
