@@ -28,7 +28,10 @@ namespace CarTransactioin
         public ShiBieDialog()
         {
             this.InitializeComponent();
+            openHeight = this.Height;
         }
+        // The height the form opens with: the designer's 437 at the current font and borders.
+        readonly int openHeight;
         Thread myThread;
         private void ShiBieDialog_Load(object sender, EventArgs e)
         {
@@ -103,12 +106,14 @@ namespace CarTransactioin
             {
                 // 571 shows the clip-area grid and line settings below y=401. 437 cuts the form
                 // back to the video and options.
-                this.Height = (int)(571 * CurrentAutoScaleDimensions.Height / AutoScaleDimensions.Height);
+                // Both are heights at the designer's font (6x12), so the settings area adds their
+                // difference scaled to the current font, and hiding gives back the opening height.
+                this.Height = openHeight + (int)((571 - 437) * CurrentAutoScaleDimensions.Height / 12F);
                 bt_More.Text = "隐藏裁剪区域设置";
             }
             else
             {
-                this.Height = (int)(437 * CurrentAutoScaleDimensions.Height / AutoScaleDimensions.Height);
+                this.Height = openHeight;
                 bt_More.Text = "显示裁剪区域设置";
             }
 

@@ -152,6 +152,19 @@ namespace CarTransactioin.Tests
         }
 
         [Fact]
+        public void TheClipSettingsShowWholeInsideTheWindowAndHideBackToItsOpeningHeight()
+        {
+            ShiBieDialog dialog = Open();
+            int opened = dialog.Height;
+            ShowClipSettings(dialog);
+            foreach (string name in new[] { "dataGridView1", "txt_Color", "bt_Color", "c_LineWith" })
+                Assert.True(Get<Control>(dialog, name).Bottom <= dialog.ClientSize.Height, name + " is outside the window");
+            // 隐藏裁剪区域设置: the same link again.
+            ShowClipSettings(dialog);
+            Assert.Equal(opened, dialog.Height);
+        }
+
+        [Fact]
         public void TheChosenColourAndLineWidthAreKeptAndTheAreasDrawnInThem()
         {
             ShiBieDialog dialog = Open();
