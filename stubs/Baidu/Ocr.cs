@@ -1,5 +1,6 @@
 // Stand-in for the Baidu OCR cloud service (Baidu.Aip.Ocr), which no machine here reaches: each call answers
-// with the JSON text of a file in the folder named by $STANDIN_OCR_DIR (see README, "Stand-ins").
+// with the JSON text of a file in the folder named by $STANDIN_OCR_DIR (see README, "Stand-ins"); as the service,
+// it refuses a client made without an API key and a secret key.
 using System;
 using System.IO;
 using Newtonsoft.Json.Linq;
@@ -10,26 +11,39 @@ namespace Baidu.Aip.Ocr
     {
         public int Timeout { get; set; }
 
+        private readonly bool hasKeys;
+
         public Ocr(string apiKey, string secretKey)
         {
+            hasKeys = !string.IsNullOrEmpty(apiKey) && !string.IsNullOrEmpty(secretKey);
         }
 
         /// <summary>$STANDIN_OCR_DIR/idcard.json.</summary>
         public JObject Idcard(byte[] image, string idCardSide)
         {
-            return Answer("idcard.json");
+            return hasKeys ? Answer("idcard.json") : NoKeys();
         }
 
         /// <summary>$STANDIN_OCR_DIR/business_license.json.</summary>
         public JObject BusinessLicense(byte[] image)
         {
-            return Answer("business_license.json");
+            return hasKeys ? Answer("business_license.json") : NoKeys();
         }
 
         /// <summary>$STANDIN_OCR_DIR/vehicle_license.json.</summary>
         public JObject VehicleLicense(byte[] image)
         {
-            return Answer("vehicle_license.json");
+            return hasKeys ? Answer("vehicle_license.json") : NoKeys();
+        }
+
+        /// <summary>The service's error shape for a client without keys.</summary>
+        private static JObject NoKeys()
+        {
+            return new JObject
+            {
+                { "error_code", 4001 },
+                { "error_msg", "no API key or secret key given" }
+            };
         }
 
         /// <summary>The file's JSON, or the service's error shape when the file is missing.</summary>
