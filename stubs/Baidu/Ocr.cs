@@ -21,34 +21,32 @@ namespace Baidu.Aip.Ocr
         /// <summary>$STANDIN_OCR_DIR/idcard.json.</summary>
         public JObject Idcard(byte[] image, string idCardSide)
         {
-            return hasKeys ? Answer("idcard.json") : NoKeys();
+            return Answer("idcard.json");
         }
 
         /// <summary>$STANDIN_OCR_DIR/business_license.json.</summary>
         public JObject BusinessLicense(byte[] image)
         {
-            return hasKeys ? Answer("business_license.json") : NoKeys();
+            return Answer("business_license.json");
         }
 
         /// <summary>$STANDIN_OCR_DIR/vehicle_license.json.</summary>
         public JObject VehicleLicense(byte[] image)
         {
-            return hasKeys ? Answer("vehicle_license.json") : NoKeys();
+            return Answer("vehicle_license.json");
         }
 
-        /// <summary>The service's error shape for a client without keys.</summary>
-        private static JObject NoKeys()
+        /// <summary>The file's JSON, or the service's error shape for a client without keys or a missing file.</summary>
+        private JObject Answer(string fileName)
         {
-            return new JObject
+            if (!hasKeys)
             {
-                { "error_code", 4001 },
-                { "error_msg", "no API key or secret key given" }
-            };
-        }
-
-        /// <summary>The file's JSON, or the service's error shape when the file is missing.</summary>
-        private static JObject Answer(string fileName)
-        {
+                return new JObject
+                {
+                    { "error_code", 4001 },
+                    { "error_msg", "no API key or secret key given" }
+                };
+            }
             string path = Path.Combine(Environment.GetEnvironmentVariable("STANDIN_OCR_DIR") ?? "", fileName);
             if (!File.Exists(path))
             {
