@@ -82,6 +82,7 @@ namespace CarTransactioin
         /// 执行多条SQL语句，实现数据库事务。
         /// </summary>
         /// <param name="SQLStringList">多条SQL语句</param>		
+        /// <returns>影响的行数；任一语句失败时回滚并返回 -1</returns>
         public int ExecuteSqlTran(List<String> SQLStringList)
         {
             this.DBOpen();
@@ -107,7 +108,7 @@ namespace CarTransactioin
             catch
             {
                 tx.Rollback();
-                count = 0;
+                count = -1;
             }
             this.DBClose(); ;
             return count;
@@ -125,16 +126,22 @@ namespace CarTransactioin
             else
                 strSql = "select count(*) from " + tablename + " where " + condition;
             this.DBOpen();
-            System.Data.OleDb.OleDbCommand Command = new System.Data.OleDb.OleDbCommand(strSql, this.DBConnection);
-            System.Data.OleDb.OleDbDataReader dataReader = Command.ExecuteReader();
-            int n = 0;
-            while (dataReader.Read())
+            try
             {
-                n = dataReader.GetInt32(0);
+                System.Data.OleDb.OleDbCommand Command = new System.Data.OleDb.OleDbCommand(strSql, this.DBConnection);
+                System.Data.OleDb.OleDbDataReader dataReader = Command.ExecuteReader();
+                int n = 0;
+                while (dataReader.Read())
+                {
+                    n = dataReader.GetInt32(0);
+                }
+                dataReader.Close();
+                return n;
             }
-            dataReader.Close();
-            this.DBClose();
-            return n;
+            finally
+            {
+                this.DBClose();
+            }
         }
 
         public DataSet Query(string SQLString)
@@ -340,6 +347,8 @@ namespace CarTransactioin
         /// <param name="combox"></param>
         public void FormatComboBox(ComboBox combox)
         {
+            // Only this method sets OwnerDrawFixed: the box is formatted and its DrawItem handler attached already.
+            if (combox.DrawMode == DrawMode.OwnerDrawFixed) return;
             combox.Height = 15;   //设置控件高度，尽量少
             combox.ItemHeight = 15;   //设置列表中项的高度，同Combox大小
             combox.DrawMode = DrawMode.OwnerDrawFixed;   //设置绘制模式，为OwnerDrawFixed可响应DrawItem事件
@@ -349,7 +358,8 @@ namespace CarTransactioin
                 if (e.Index < 0) return;
                 e.DrawBackground();   //绘制背景
                 e.DrawFocusRectangle();   //绘制焦点框
-                e.Graphics.DrawString(combox.Items[e.Index].ToString(), e.Font, new SolidBrush(e.ForeColor), e.Bounds.X, e.Bounds.Y + 3);
+                using (SolidBrush brush = new SolidBrush(e.ForeColor))
+                    e.Graphics.DrawString(combox.Items[e.Index].ToString(), e.Font, brush, e.Bounds.X, e.Bounds.Y + 3);
             };
         }
     }

@@ -36,6 +36,7 @@ namespace CarTransactioin
 				c_CarKind.SetValue(m_carkind);
 
 			List<Maticsoft.Model.Setup_BianMa1> bianmaList1 = client.GetBianMa1();
+			client.Close();
 			for (int i = 0; i < bianmaList1.Count; i++)
 			{
 				c_BianMa1.Items.Add(new ListItem(bianmaList1[i].BianMa, bianmaList1[i].KindName));
@@ -55,14 +56,15 @@ namespace CarTransactioin
 
 			ShuiKongBianMaClient client = new ShuiKongBianMaClient();
 			List<Maticsoft.Model.Setup_BianMa2> bianmaList2 = client.GetBianMa2(c_BianMa1.GetValue());
+			client.Close();
 			for (int i = 0; i < bianmaList2.Count; i++)
 			{
 				c_BianMa2.Items.Add(new ListItem(bianmaList2[i].BianMa, bianmaList2[i].KindName));
 			}
 
-			// Reapplied on every first-level change; index 0 needs a non-empty list.
+			// Reapplied on every first-level change; a code with no second-level codes selects none.
 			if (m_bianma2 == "")
-				c_BianMa2.SelectedIndex = 0;
+				c_BianMa2.SelectedIndex = c_BianMa2.Items.Count > 0 ? 0 : -1;
 			else
 				c_BianMa2.SetValue(m_bianma2);
 		}

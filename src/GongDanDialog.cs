@@ -487,7 +487,8 @@ namespace CarTransactioin
                 // GDI+ keeps reading from the stream a Bitmap was built on. The copy is what lets
                 // the using block dispose the stream. A null array makes the MemoryStream
                 // constructor throw, and the caller's catch turns that into an empty picture.
-                Bitmap bitmap = new Bitmap(new Bitmap(ms));//复制一份，不依赖流
+                Bitmap bitmap;
+                using (Bitmap source = new Bitmap(ms)) bitmap = new Bitmap(source);//复制一份，不依赖流
                 ms.Close();
                 return bitmap;
             }
@@ -822,6 +823,7 @@ namespace CarTransactioin
             // DrawRectangle covers Width+1 by Height+1 pixels, so the -1 keeps the right and
             // bottom dashes inside the picture box.
             g.DrawRectangle(p, new Rectangle(0, 0, p_QueRenShu.Width - 1, p_QueRenShu.Height - 1));
+            p.Dispose();
         }
         /// <summary>
         /// Public so the displayed confirmation image can be replaced from outside this control.
@@ -873,9 +875,8 @@ namespace CarTransactioin
             }
             PingGuDialog f = new PingGuDialog();
             f.m_DengJiDate = txt_DengJiDate.Text;
-            // The order number comes from the last cell click, not from SelectedRows checked
-            // above.
-            f.m_GongDanNumber = this.m_SelectedGongDanNumber;
+            // The order number comes from the selected row checked above, as for the other tools.
+            f.m_GongDanNumber = dataGridView1.SelectedRows[0].Cells[1].Value.ToString();
             f.ShowDialog();
             // The price is only written into the text box. It is stored when the order is next
             // added or updated.
@@ -890,12 +891,14 @@ namespace CarTransactioin
         {
             Graphics g = ((PictureBox)sender).CreateGraphics();
             ((PictureBox)sender).BackColor = Color.FromName("ActiveCaption");
+            g.Dispose();
         }
 
         private void bt_FindDaiBanRenBuy_MouseLeave(object sender, EventArgs e)
         {
             Graphics g = ((PictureBox)sender).CreateGraphics();
             ((PictureBox)sender).BackColor = this.BackColor;
+            g.Dispose();
         }
 
         private void bt_FindDaiBanRenBuy_Click(object sender, EventArgs e)

@@ -108,16 +108,18 @@ namespace CarTransactioin
                 dialog.ShowDialog();
                 if (dialog.IsSave)
                 {
-                    // The grid row index is used directly as the DataTable row index. Every column
-                    // is NotSortable, so the grid keeps the table's row order.
+                    // The invoiced order's row is found by m_ID, which the current row may have
+                    // left since the click (arrow keys).
                     DataTable dataSource = (DataTable) this.dataGridView1.DataSource;
+                    DataRow row = dataSource.Select("ID = " + this.m_ID)[0];
                     // Only the local row is updated, with no refetch. A row already in 交易完成 keeps
                     // that state.
-                    if (dataSource.Rows[this.dataGridView1.CurrentRow.Index]["State"].ToString() != "交易完成")
+                    if (row["State"].ToString() != "交易完成")
                     {
-                        dataSource.Rows[this.dataGridView1.CurrentRow.Index]["State"] = "已开发票";
+                        row["State"] = "已开发票";
                     }
                 }
+                dialog.Dispose();
             }
         }
 
@@ -144,6 +146,7 @@ namespace CarTransactioin
                 // Unlike the used-vehicle invoice, the row state is left unchanged after this
                 // dialog.
                 dialog.ShowDialog();
+                dialog.Dispose();
             }
         }
 
@@ -166,6 +169,7 @@ namespace CarTransactioin
                 GongDanInvoiceDialog dialog = new GongDanInvoiceDialog();
                 dialog.m_GongDanNumber = this.dataGridView1.CurrentRow.Cells[1].Value.ToString();
                 dialog.ShowDialog();
+                dialog.Dispose();
             }
         }
 

@@ -156,7 +156,8 @@ namespace CarTransactioin
 				// Copying into a second Bitmap frees the result from the stream, which is disposed
 				// on leaving the using block; a Bitmap still tied to a closed stream can fail
 				// later when drawn.
-				Bitmap bitmap = new Bitmap(new Bitmap(memoryStream));
+				Bitmap bitmap;
+				using (Bitmap source = new Bitmap(memoryStream)) bitmap = new Bitmap(source);
 				memoryStream.Close();
 				result = bitmap;
 			}

@@ -106,7 +106,7 @@ namespace CarTransactioin.Tests
         {
             string[] x1 = Column(untily.GetClipArea(0), "X1");
             int count = untily.ExecuteSqlTran(new List<string> { "update ClipArea set X1 = X1 + 1", "update NoSuchTable set X1 = 0" });
-            Assert.Equal(0, count);
+            Assert.Equal(-1, count);
             Assert.Equal(x1, Column(untily.GetClipArea(0), "X1"));
         }
 

@@ -45,6 +45,10 @@ namespace CarTransactioin.Tests
                 MyComboBox bianma2 = Ui.Find<MyComboBox>(dialog, "c_BianMa2");
                 Assert.Equal(new[] { "109030101", "109030102", "109030103" }, bianma2.Items.Cast<ListItem>().Select(i => i.Value).ToArray());
 
+                // A first-level code without second-level codes leaves the second list empty.
+                bianma1.SetValue("1090304");
+                Assert.Empty(bianma2.Items);
+
                 bianma1.SetValue("1090302");
                 Assert.Equal(new[] { "小型客车", "中型客车" }, bianma2.Items.Cast<ListItem>().Select(i => i.Text).ToArray());
                 bianma2.SelectedIndex = 1;
