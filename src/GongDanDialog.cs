@@ -248,7 +248,7 @@ namespace CarTransactioin
                 this.c_UseKind.Text = "非营运";
                 this.c_UseYear.Text = "3年以内";
                 this.c_CarManager.Text = "";
-                this.txt_PingGuNumber.Text = "0";
+                this.txt_Price.Text = "0";
                 this.txt_Memo.Text = "";
                 txt_DengJiDate.Text = "";
             }
@@ -584,11 +584,11 @@ namespace CarTransactioin
                     if (bll.Update_GongDans(MainFrame.DEPARTMENTMARK, vo))
                     {
                         // Only the columns the list shows are patched into the bound row, instead
-                        // of reloading, so the current page and selection stay put. The row index
-                        // assumes grid rows and table rows share one order; the NotSortable
-                        // columns keep it that way.
+                        // of reloading, so the current page and selection stay put. The row is the
+                        // updated order's, found by m_ID, which the current cell may have left since
+                        // the click (arrow keys).
                         DataTable dat = (DataTable)this.dataGridView1.DataSource;
-                        int selectedrowindex = this.dataGridView1.CurrentCell.RowIndex;
+                        int selectedrowindex = dat.Rows.IndexOf(dat.Select("ID = " + m_ID)[0]);
                         dat.Rows[selectedrowindex]["BuyDepartment"] = vo.BuyDepartment;
                         dat.Rows[selectedrowindex]["BuyAddress"] = vo.BuyAddress;
                         dat.Rows[selectedrowindex]["MailDepartment"] = vo.MailDepartment;

@@ -151,11 +151,14 @@ namespace CarTransactioin.Tests
             Choose("202612010001");
             Assert.Equal("刘洋", Get<TextBox>("txt_DepartmentBuy").Text);
             Get<TextBox>("txt_Memo").Text = "买方要求加急";
+            // The arrow keys move the current row away from the clicked order.
+            grid.CurrentCell = grid.Rows[0].Cells[1];
             using (Ui.Answer("Yes"))
             {
                 Click("bt_Update");
             }
             Assert.Equal("买方要求加急", Column("BeiZhu")[2]);
+            Assert.Equal("", Column("BeiZhu")[0]);
         }
 
         [Fact]
@@ -184,6 +187,7 @@ namespace CarTransactioin.Tests
             Assert.Equal("", Get<TextBox>("txt_DepartmentBuy").Text);
             Assert.Equal("", Get<TextBox>("txt_DengJiDate").Text);
             Assert.Equal("", Get<TextBox>("txt_DepartmentDaiBanRenMail").Text);
+            Assert.Equal("0", Get<TextBox>("txt_Price").Text);
         }
 
         [Fact]
