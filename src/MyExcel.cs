@@ -42,8 +42,9 @@ namespace CarTransactioin
             Excel.Application excel = new Excel.Application();
             exc = excel;
             Microsoft.Office.Interop.Excel.Workbooks workbooks = exc.Workbooks;
-            xBk = workbooks.Add(sheetName);
+            xBk = workbooks.Add(missing);
             xSt = (_Worksheet)xBk.Application.ActiveSheet;
+            xSt.Name = sheetName;
             exc.Visible = false;
         }
         /// <summary>
@@ -184,14 +185,15 @@ namespace CarTransactioin
         /// 单元格内容显示位置
         /// </summary>
         /// <param name="range">单元格范围</param>
-        /// <param name="align">0:居中 1:两端 2:左对齐</param>
+        /// <param name="align">0:居中 1:两端 2:右对齐</param>
         public void SetXAlign(Range range, int align)
         {
             // The XlVAlign constants have the same numbers as the horizontal centre and justify
-            // values. Any align value other than 0, 1 or 2 leaves the alignment unchanged.
+            // values; -4152 is xlHAlignRight. Any align value other than 0, 1 or 2 leaves the
+            // alignment unchanged.
             if (align == 0) range.HorizontalAlignment = XlVAlign.xlVAlignCenter; //居中
             if (align == 1) range.HorizontalAlignment = XlVAlign.xlVAlignJustify; //两端对齐
-            if (align == 2) range.HorizontalAlignment = 4;
+            if (align == 2) range.HorizontalAlignment = -4152; //右对齐
         }
         /// <summary>
         /// 设置某白行高度
@@ -240,13 +242,16 @@ namespace CarTransactioin
         /// </summary>
         public void Displose()
         {
-            // Workbooks are closed before Quit so that the process can end. Once these fields are
-            // null, any further call on this object throws NullReferenceException.
+            // Workbooks are closed before Quit so that the process can end, and it ends once the
+            // COM references to it are collected. Once these fields are null, any further call on
+            // this object throws NullReferenceException.
             exc.Workbooks.Close();
             exc.Quit();
             xSt = null;
             xBk = null;
             exc = null;
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
         /// <summary>
         /// 单元格背景色设置

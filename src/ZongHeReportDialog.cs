@@ -204,18 +204,21 @@ namespace CarTransactioin
             MethodInvoker mi = new MethodInvoker(ShowWait);
             this.BeginInvoke(mi);
             
-            this.Cursor = Cursors.WaitCursor;
+            // The cursor and the picked dates belong to the UI thread, so they are set and read there.
+            this.Invoke(new MethodInvoker(delegate { this.Cursor = Cursors.WaitCursor; }));
      
-            DateTime startDT = txt_StartDate.Value;
+            DateTime startDT = (DateTime)this.Invoke(new Func<DateTime>(() => txt_StartDate.Value));
+            DateTime pickedEndDT = (DateTime)this.Invoke(new Func<DateTime>(() => txt_EndDate.Value));
             // The day after the last picked day is what the services receive as the end of the
             // range, while the sheet headers print the picked end date itself. For example, a
             // range ending on the 31st sends the 1st of the next month.
-            DateTime endDT = txt_EndDate.Value.AddDays(1);
+            DateTime endDT = pickedEndDT.AddDays(1);
 
 
 
             ShuiKongBianMaClient shuikong = new ShuiKongBianMaClient();
             Departments d = shuikong.GetDepartments(MainFrame.DEPARTMENTMARK);
+            shuikong.Close();
            
             ICarInvoices ci = WcfInvokeFactory.CreateServiceByUrl<ICarInvoices>(MainFrame.SERVERADDRESS);
             DataTable returnDT = ci.GetList_Excel_Invoices(
@@ -277,7 +280,7 @@ namespace CarTransactioin
             myExcel.SetXAlign(myExcel.GetRange(2, 5, 2, 13), 0);//1左对齐、2右对齐、0居中
             
             myExcel.SetCell(2, 1, "单位名称：" + returnDepartMentName);
-            myExcel.SetCell(2, 5, "使用时间：" + txt_StartDate.Value.ToString("yyyy-MM-dd") + "至" + txt_EndDate.Value.ToString("yyyy-MM-dd"));
+            myExcel.SetCell(2, 5, "使用时间：" + startDT.ToString("yyyy-MM-dd") + "至" + pickedEndDT.ToString("yyyy-MM-dd"));
             myExcel.SetCell(2, 11, "报表日期：" + System.DateTime.Now.ToString("yyyy-MM-dd"));
             
             // With N invoice rows, the header is row 3, data is rows 4 to 3+N and the totals row
@@ -336,9 +339,9 @@ namespace CarTransactioin
                 else
                 {
                     zheng++;
-                    // double.Parse throws on an empty or non-numeric amount, which ends report
-                    // generation at this row.
-                    ff += double.Parse(returnDT.Rows[i]["FuKuanJinE"].ToString());
+                    double a;
+                    // An empty or non-numeric amount adds nothing, as on the voided sheets.
+                    if (double.TryParse(returnDT.Rows[i]["FuKuanJinE"].ToString(), out a)) ff += double.Parse(returnDT.Rows[i]["FuKuanJinE"].ToString());
                 }
                 if (returnDT.Rows[i]["InvoiceKind"].ToString() == "红字")
                 {
@@ -419,7 +422,7 @@ namespace CarTransactioin
             myExcel.SetXAlign(myExcel.GetRange(2, 5, 2, 13), 0);//1左对齐、2右对齐、0居中
 
             myExcel.SetCell(2, 1, "单位名称：" + returnDepartMentName);
-            myExcel.SetCell(2, 5, "使用时间：" + txt_StartDate.Value.ToString("yyyy-MM-dd") + "至" + txt_EndDate.Value.ToString("yyyy-MM-dd"));
+            myExcel.SetCell(2, 5, "使用时间：" + startDT.ToString("yyyy-MM-dd") + "至" + pickedEndDT.ToString("yyyy-MM-dd"));
             myExcel.SetCell(2, 11, "报表日期：" + System.DateTime.Now.ToString("yyyy-MM-dd"));
 
             myExcel.SetBorder(myExcel.GetRange(3, 1, returnPu.Rows.Count + 3, 13));
@@ -469,11 +472,12 @@ namespace CarTransactioin
                 else
                 {
                     zheng1++;
-                    // The three VAT sums cover non-voided rows only, and like ff they throw on an
+                    double a;
+                    // The three VAT sums cover non-voided rows only, and like ff they skip an
                     // amount that does not parse.
-                    hf += double.Parse(returnPu.Rows[i]["HanShui"].ToString());
-                    wf += double.Parse(returnPu.Rows[i]["WeiShui"].ToString());
-                    sf += double.Parse(returnPu.Rows[i]["ShuiE"].ToString());
+                    if (double.TryParse(returnPu.Rows[i]["HanShui"].ToString(), out a)) hf += double.Parse(returnPu.Rows[i]["HanShui"].ToString());
+                    if (double.TryParse(returnPu.Rows[i]["WeiShui"].ToString(), out a)) wf += double.Parse(returnPu.Rows[i]["WeiShui"].ToString());
+                    if (double.TryParse(returnPu.Rows[i]["ShuiE"].ToString(), out a)) sf += double.Parse(returnPu.Rows[i]["ShuiE"].ToString());
                 }
                 if (returnPu.Rows[i]["InvoiceKind"].ToString() == "红字")
                 {
@@ -568,7 +572,7 @@ namespace CarTransactioin
             myExcel.SetBorder(myExcel.GetRange(3, 1, 10, 3));
             myExcel.SetRowHeight(myExcel.GetRange(2, 1, 20, 3), 20);
             myExcel.Merge(2, 1, 2, 3);
-            myExcel.SetCell(2, 1, returnDepartMentName + "      使用时间：" + txt_StartDate.Value.ToString("yyyy-MM-dd") + "至" + txt_EndDate.Value.ToString("yyyy-MM-dd") + "    报表日期：" + System.DateTime.Now.ToString("yyyy-MM-dd"));
+            myExcel.SetCell(2, 1, returnDepartMentName + "      使用时间：" + startDT.ToString("yyyy-MM-dd") + "至" + pickedEndDT.ToString("yyyy-MM-dd") + "    报表日期：" + System.DateTime.Now.ToString("yyyy-MM-dd"));
             myExcel.SetCell(3, 1, "项目名称");
             myExcel.SetCell(3, 2, "二手车发票统计值");
             myExcel.SetCell(3, 3, "备注");
@@ -631,7 +635,7 @@ namespace CarTransactioin
 
             myExcel.Merge(2, 1, 2, 7);
             myExcel.SetXAlign(myExcel.GetRange(2, 1, 2, 7), 0);//1左对齐、2右对齐、0居中
-            myExcel.SetCell(2, 1, "单位名称：" + returnDepartMentName + "      使用时间：" + txt_StartDate.Value.ToString("yyyy-MM-dd") + "至" + txt_EndDate.Value.ToString("yyyy-MM-dd") + "     报表日期：" + System.DateTime.Now.ToString("yyyy-MM-dd"));
+            myExcel.SetCell(2, 1, "单位名称：" + returnDepartMentName + "      使用时间：" + startDT.ToString("yyyy-MM-dd") + "至" + pickedEndDT.ToString("yyyy-MM-dd") + "     报表日期：" + System.DateTime.Now.ToString("yyyy-MM-dd"));
 
             myExcel.SetBorder(myExcel.GetRange(3, 1, returnDTDel.Rows.Count + 3, 7));
             myExcel.SetRowHeight(myExcel.GetRange(2, 1, returnDTDel.Rows.Count + 4, 7), 20);
@@ -691,16 +695,16 @@ namespace CarTransactioin
             myExcel.xSt = myExcel.AddSheet(myExcel.xBk, "增值税普通发票作废明细表");
             myExcel.SetXAlign(myExcel.GetAllRange(), 0);
             myExcel.GetAllRange().WrapText = true;
-            Microsoft.Office.Interop.Excel.Range aRange1 = myExcel.GetRange(1, 1, 1, 7);
+            Microsoft.Office.Interop.Excel.Range aRange1 = myExcel.GetRange(1, 1, 1, 9);
             myExcel.SetRowHeight(aRange1, 40);
-            myExcel.Merge(1, 1, 1, 7);
+            myExcel.Merge(1, 1, 1, 9);
             myExcel.SetFont(aRange1, true, System.Drawing.Color.Black, 15, "黑体");
             myExcel.SetXAlign(aRange1, 0);
             myExcel.SetCell(aRange1, "增值税普通发票作废明细表");
 
             myExcel.Merge(2, 1, 2, 9);
             myExcel.SetXAlign(myExcel.GetRange(2, 1, 2, 9), 0);//1左对齐、2右对齐、0居中
-            myExcel.SetCell(2, 1, "单位名称：" + returnDepartMentName + "      使用时间：" + txt_StartDate.Value.ToString("yyyy-MM-dd") + "至" + txt_EndDate.Value.ToString("yyyy-MM-dd") + "     报表日期：" + System.DateTime.Now.ToString("yyyy-MM-dd"));
+            myExcel.SetCell(2, 1, "单位名称：" + returnDepartMentName + "      使用时间：" + startDT.ToString("yyyy-MM-dd") + "至" + pickedEndDT.ToString("yyyy-MM-dd") + "     报表日期：" + System.DateTime.Now.ToString("yyyy-MM-dd"));
 
             myExcel.SetBorder(myExcel.GetRange(3, 1, returnPuDel.Rows.Count + 3, 9));
             myExcel.SetRowHeight(myExcel.GetRange(2, 1, returnPuDel.Rows.Count + 4, 9), 20);
@@ -760,7 +764,9 @@ namespace CarTransactioin
             myExcel.SetRowHeight(aRange1, 40);
             
             
-            this.Cursor = Cursors.Default;
+            ((ICommunicationObject)ci).Close();
+            ((ICommunicationObject)pi).Close();
+            this.Invoke(new MethodInvoker(delegate { this.Cursor = Cursors.Default; }));
             // Excel is made visible before the lookup so the window brought forward is on screen.
             myExcel.exc.Visible = true;
             // The title must match Excel's main window caption exactly; otherwise nothing is

@@ -19,11 +19,14 @@ namespace CarTransactioin.Tests
         }
 
         [Fact]
-        public void SetShuPaiTurnsTheRangeVertical()
+        public void SetShuPaiTurnsTheRangeVerticalAndSetXAlignTwoAlignsItRight()
         {
             MyExcel myExcel = new MyExcel("表一");
             myExcel.SetShuPai(myExcel.GetRange(1, 1, 3, 1));
             Assert.Equal(XlOrientation.xlVertical, myExcel.GetRange(1, 1, 3, 1).Orientation);
+            myExcel.SetXAlign(myExcel.GetRange(1, 1, 3, 1), 2);
+            // xlHAlignRight
+            Assert.Equal(-4152, myExcel.GetRange(1, 1, 3, 1).HorizontalAlignment);
         }
 
         [Fact]
@@ -31,6 +34,7 @@ namespace CarTransactioin.Tests
         {
             MyExcel myExcel = new MyExcel("表一", true);
             Assert.NotNull(myExcel.xBk);
+            Assert.Equal("表一", myExcel.xSt.Name);
             myExcel.SetSheetName("表二");
             myExcel.SetCell(1, 1, "值");
             Assert.Equal("表二", myExcel.xSt.Name);

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Xunit;
 
 namespace CarTransactioin.Tests
@@ -11,6 +12,13 @@ namespace CarTransactioin.Tests
     /// <summary>综合报表 from MainFrame's entry, against the server stand-in's seeded invoices, written by the Excel stand-in.</summary>
     public class ReportTests : IClassFixture<ServerFixture>
     {
+        readonly ServerFixture server;
+
+        public ReportTests(ServerFixture server)
+        {
+            this.server = server;
+        }
+
         static string[][] Sheet(string folder, string name)
         {
             return File.ReadAllLines(Path.Combine(folder, name + ".tsv")).Select(l => l.Split('\t')).ToArray();
@@ -113,6 +121,27 @@ namespace CarTransactioin.Tests
             Assert.Equal("合计： 共有 0 张发票  有效张数：0   作废张数：0    红字张数：0        开具金额： 0.00 元 ", Cell(Sheet(folder, "二手车发票使用情况明细表"), 4, 1));
             string[][] summary = Sheet(folder, "发票使用情况统计表");
             Assert.Equal(new[] { "0 张", "0 张", "0 张", "0 张", "0.00 元", "0.00 元", "0.00 元" }, Enumerable.Range(4, 7).Select(r => Cell(summary, r, 2)).ToArray());
+        }
+
+        [Fact]
+        public void AnInvoiceWithoutAnAmountAddsNothingToTheTotals()
+        {
+            XDocument data = XDocument.Load(Path.Combine(ServerFixture.Bin, "Data.xml"));
+            data.Root.Elements("CarInvoices").Single(i => (string)i.Element("ID") == "91").Element("FuKuanJinE").Remove();
+            data.Root.Elements("PuInvoices").Single(i => (string)i.Element("ID") == "191").Element("HanShui").Remove();
+            string file = Path.Combine(Path.GetTempPath(), "InvoiceWithoutAmount.xml");
+            data.Save(file);
+            server.Start(file);
+            try
+            {
+                string folder = MakeReport(new DateTime(2026, 12, 1), new DateTime(2026, 12, 31));
+                Assert.EndsWith("开具金额： 108000.00 元 ", Cell(Sheet(folder, "二手车发票使用情况明细表"), 8, 1));
+                Assert.Contains("含税金额： 108000.00 元 ", Cell(Sheet(folder, "增值税普通发票使用情况明细表"), 8, 1));
+            }
+            finally
+            {
+                server.Reset();
+            }
         }
     }
 }

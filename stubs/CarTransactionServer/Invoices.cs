@@ -80,7 +80,8 @@ namespace CarTransactionServerStandIn
 
         static string Sum(IEnumerable<DataRow> rows, string column)
         {
-            return rows.Sum(r => (double)r[column]).ToString("f2");
+            // As SQL's SUM, an amount not recorded counts for nothing.
+            return rows.Where(r => !r.IsNull(column)).Sum(r => (double)r[column]).ToString("f2");
         }
 
         /// <summary>Per user: counts of all, valid (not voided), voided and red-letter invoices, and the valid invoices' sums of the amount columns.</summary>

@@ -69,7 +69,7 @@ namespace Microsoft.Office.Interop.Excel
             this.app = app;
         }
 
-        // Template is true or (MyExcel(name, true)) a name; either way a workbook with one sheet.
+        // Template is true or (MyExcel(name, true)) Missing.Value; either way a workbook with one sheet.
         public _Workbook Add(object Template)
         {
             StandInWorkbook book = new StandInWorkbook(app);
