@@ -197,9 +197,8 @@ namespace CarTransactioin
             if (!videoSourcePlayer1.IsRunning)
             {
                 //创建VideoSource对象
-                if (videoSource == null) videoSource = new VideoCaptureDevice(videoDevices[c_Device.SelectedIndex].MonikerString);
-                // videoSource is created only on the first connect. Later connects reuse it,
-                // whatever device is selected at that time.
+                // Made on every connect, for the device selected at that time.
+                videoSource = new VideoCaptureDevice(videoDevices[c_Device.SelectedIndex].MonikerString);
                 videoSourcePlayer1.VideoSource = videoSource;
                 videoSourcePlayer1.Start();
             }
@@ -248,6 +247,7 @@ namespace CarTransactioin
                 // Width and height are X2-X1 and Y2-Y1, so (X2, Y2) is the far corner.
                 g.DrawRectangle(p, new Rectangle(X1, Y1, X2 - X1, Y2 - Y1));
             }
+            p.Dispose();
         }
 
         private Bitmap ClipBitmap(string CardKind)
@@ -274,8 +274,9 @@ namespace CarTransactioin
 
 
             // The scaled rectangle must lie inside the frame. Otherwise Clone throws, and the
-            // Fill* caller's catch ends the reading without calling ParentForm.
+            // Fill* caller's catch tells the user and ends the reading without calling ParentForm.
             newBitmap = bitmap1.Clone(new System.Drawing.Rectangle(X1, Y1, width, height), PixelFormat.Format32bppRgb);
+            bitmap1.Dispose();
             return newBitmap;
         }
 
@@ -284,30 +285,27 @@ namespace CarTransactioin
             try
             {
                 //截取屏幕指定区域
+                if (JieTuImage != null) JieTuImage.Dispose();
                 JieTuImage = new Bitmap(width, height);
                 // CopyFromScreen copies from screen point (x, y) into the bitmap's top-left
-                // corner. Any exception is swallowed.
+                // corner.
                 Graphics g = Graphics.FromImage(JieTuImage);
                 g.CopyFromScreen(x, y, 0, 0, new Size(width, height));
+                g.Dispose();
             }
-            catch { }
+            catch
+            {
+                // A failed snip leaves no image, so an earlier one is not recognised in its place.
+                JieTuImage = null;
+                this.Invoke(new Action(() => MessageBox.Show("截图失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning)));
+            }
         }
 
         private string[] ShiBieIDCard(Bitmap bitmapSource)
         {
             //百度接口参考页面：http://ai.baidu.com/docs#/OCR-CSHARP-SDK/87fba019
             //识别身份证正面信息
-            string[] Values = new string[]{
-                                        "张三",
-                                        "男",
-                                        "汉族",
-                                        "1989-12-09",
-                                        "河北省廊坊市",
-                                           "000000198912090000",
-                                        "廊坊市公安局",
-                                          "2002-10-01",
-                                         "2020-10-01",
-            };
+            string[] Values = new string[]{ "", "", "", "", "", "", "", "", "" };
             //把识别次数减1
             CarTransactioin.CarTransactionServer.ShuiKongBianMaClient dping = new CarTransactioin.CarTransactionServer.ShuiKongBianMaClient();
             // Quota is checked only when the user's record says "是". With local keys, or with no
@@ -315,7 +313,7 @@ namespace CarTransactioin
             if (UseMyAK == "是")
             {
                 Departments m = dping.GetDepartments(MainFrame.DEPARTMENTMARK);
-                // With no department record or a spent quota, the initial array is returned
+                // With no department record or a spent quota, the initial empty array is returned
                 // unchanged, and the parent form receives these values.
                 if (m == null) return Values;
                 // These methods run on a worker thread, so the message box goes through Invoke,
@@ -355,8 +353,8 @@ namespace CarTransactioin
                 string sex = jo["words_result"]["性别"]["words"].ToString();
                 string nation = jo["words_result"]["民族"]["words"].ToString();
 
-                // Only slots 0, 1, 2, 4 and 5 are overwritten. Slots 3, 6, 7 and 8 keep the
-                // initial values even after a successful reading.
+                // Only slots 0, 1, 2, 4 and 5 are overwritten. Slots 3, 6, 7 and 8 stay empty
+                // even after a successful reading.
                 Values[0] = name;
                 Values[1] = sex;
                 Values[2] = nation;
@@ -378,17 +376,7 @@ namespace CarTransactioin
         {
             //百度接口参考页面：http://ai.baidu.com/docs#/OCR-CSHARP-SDK/87fba019
             //识别营业执照信息
-            string[] Values = new string[]{
-                                        "张三",
-                                        "男",
-                                        "汉族",
-                                        "1989-12-09",
-                                        "河北省廊坊市",
-                                           "000000198912090000",
-                                        "廊坊市公安局",
-                                          "2002-10-01",
-                                         "2020-10-01",
-            };
+            string[] Values = new string[]{ "", "", "", "", "", "", "", "", "" };
             //把识别次数减1
             CarTransactioin.CarTransactionServer.ShuiKongBianMaClient dping = new CarTransactioin.CarTransactionServer.ShuiKongBianMaClient();
             if (UseMyAK == "是")
@@ -425,7 +413,7 @@ namespace CarTransactioin
                 string qycode = jo["words_result"]["社会信用代码"]["words"].ToString();
 
                 // Only slots 0, 4 and 5 receive licence fields (name, address, credit code). The
-                // other slots keep the initial values.
+                // other slots stay empty.
                 Values[0] = qymc;
                 Values[4] = qydz;
                 Values[5] = qycode;
@@ -443,9 +431,7 @@ namespace CarTransactioin
 
         private string[] ShiBieXingShiZheng(Bitmap bitmapSource)
         {
-            string[] Values = new string[] {
-                "品牌型号","发证日期","使用性质","发动机号码","号牌号码","所有人","住址","注册日期","车辆识别代号","车辆类型"
-            };
+            string[] Values = new string[] { "", "", "", "", "", "", "", "", "", "" };
             //把识别次数减1
             CarTransactioin.CarTransactionServer.ShuiKongBianMaClient dping = new CarTransactioin.CarTransactionServer.ShuiKongBianMaClient();
             if (UseMyAK == "是")
@@ -566,15 +552,16 @@ namespace CarTransactioin
 
         private void FillIDCard()
         {
-            this.Cursor = Cursors.WaitCursor;
+            this.Invoke(new Action(() => this.Cursor = Cursors.WaitCursor));
 
             try
             {
-                if (r_PaiShe.Checked)
+                if ((bool)this.Invoke(new Func<bool>(() => r_PaiShe.Checked)))
                 {
                     Bitmap clipBitmap = ClipBitmap("身份证");
                     string[] Values = ShiBieIDCard(clipBitmap);
-                    ParentForm.FillIDCard(BuyOrMailOrDaiBanRen, Values);
+                    clipBitmap.Dispose();
+                    this.Invoke(new Action(() => ParentForm.FillIDCard(BuyOrMailOrDaiBanRen, Values)));
 
                 }
                 else
@@ -585,28 +572,35 @@ namespace CarTransactioin
                     Thread.Sleep(300);
                     MaskDialog m = new MaskDialog();
                     m.ShowDialog();
-                    // JieTuImage is read after MaskDialog closes. If Snap did not run or failed,
-                    // it holds whatever it held before.
+                    // JieTuImage is read after MaskDialog closes. If Snap failed it is null; if Snap
+                    // did not run, it holds whatever it held before.
                     string[] Values = ShiBieIDCard(JieTuImage);
-                    ParentForm.FillIDCard(BuyOrMailOrDaiBanRen, Values);
+                    this.Invoke(new Action(() => ParentForm.FillIDCard(BuyOrMailOrDaiBanRen, Values)));
 
                 }
             }
-            catch { this.Cursor = Cursors.Default; if (myThread != null) myThread.Abort(); }
-            this.Cursor = Cursors.Default;
-            if (myThread != null) myThread.Abort();
+            catch
+            {
+                this.Invoke(new Action(() => this.Cursor = Cursors.Default));
+                // The video is not running, there is no clip area, or it lies outside the frame.
+                this.Invoke(new Action(() => MessageBox.Show("识别失败，请检查视频是否已连接、裁剪区域是否正确！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning)));
+                Thread.CurrentThread.Abort();
+            }
+            this.Invoke(new Action(() => this.Cursor = Cursors.Default));
+            Thread.CurrentThread.Abort();
         }
 
         private void FillZhiZhao()
         {
-            this.Cursor = Cursors.WaitCursor;
+            this.Invoke(new Action(() => this.Cursor = Cursors.WaitCursor));
             try
             {
-                if (r_PaiShe.Checked)
+                if ((bool)this.Invoke(new Func<bool>(() => r_PaiShe.Checked)))
                 {
                     Bitmap clipBitmap = ClipBitmap("营业执照");
                     string[] Values = ShiBieZhiZhao(clipBitmap);
-                    ParentForm.FillZhiZhao(BuyOrMailOrDaiBanRen, Values);
+                    clipBitmap.Dispose();
+                    this.Invoke(new Action(() => ParentForm.FillZhiZhao(BuyOrMailOrDaiBanRen, Values)));
 
                 }
                 else
@@ -616,25 +610,32 @@ namespace CarTransactioin
                     MaskDialog m = new MaskDialog();
                     m.ShowDialog();
                     string[] Values = ShiBieZhiZhao(JieTuImage);
-                    ParentForm.FillZhiZhao(BuyOrMailOrDaiBanRen, Values);
+                    this.Invoke(new Action(() => ParentForm.FillZhiZhao(BuyOrMailOrDaiBanRen, Values)));
 
                 }
             }
-            catch { this.Cursor = Cursors.Default; if (myThread != null) myThread.Abort(); }
-            this.Cursor = Cursors.Default;
-            if (myThread != null) myThread.Abort();
+            catch
+            {
+                this.Invoke(new Action(() => this.Cursor = Cursors.Default));
+                // The video is not running, there is no clip area, or it lies outside the frame.
+                this.Invoke(new Action(() => MessageBox.Show("识别失败，请检查视频是否已连接、裁剪区域是否正确！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning)));
+                Thread.CurrentThread.Abort();
+            }
+            this.Invoke(new Action(() => this.Cursor = Cursors.Default));
+            Thread.CurrentThread.Abort();
         }
 
         private void FillXingShiZheng()
         {
-            this.Cursor = Cursors.WaitCursor;
+            this.Invoke(new Action(() => this.Cursor = Cursors.WaitCursor));
             try
             {
-                if (r_PaiShe.Checked)
+                if ((bool)this.Invoke(new Func<bool>(() => r_PaiShe.Checked)))
                 {
                     Bitmap clipBitmap = ClipBitmap("行驶证");
                     string[] Values = ShiBieXingShiZheng(clipBitmap);
-                    ParentForm.FillXingShiZheng(Values);
+                    clipBitmap.Dispose();
+                    this.Invoke(new Action(() => ParentForm.FillXingShiZheng(Values)));
 
                 }
                 else
@@ -644,13 +645,19 @@ namespace CarTransactioin
                     MaskDialog m = new MaskDialog();
                     m.ShowDialog();
                     string[] Values = ShiBieXingShiZheng(JieTuImage);
-                    ParentForm.FillXingShiZheng(Values);
+                    this.Invoke(new Action(() => ParentForm.FillXingShiZheng(Values)));
 
                 }
             }
-            catch { this.Cursor = Cursors.Default; if (myThread != null) myThread.Abort(); }
-            this.Cursor = Cursors.Default;
-            if (myThread != null) myThread.Abort();
+            catch
+            {
+                this.Invoke(new Action(() => this.Cursor = Cursors.Default));
+                // The video is not running, there is no clip area, or it lies outside the frame.
+                this.Invoke(new Action(() => MessageBox.Show("识别失败，请检查视频是否已连接、裁剪区域是否正确！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning)));
+                Thread.CurrentThread.Abort();
+            }
+            this.Invoke(new Action(() => this.Cursor = Cursors.Default));
+            Thread.CurrentThread.Abort();
         }
         protected override void WndProc(ref Message m)
         {

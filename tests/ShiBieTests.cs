@@ -59,6 +59,7 @@ namespace CarTransactioin.Tests
             frame.Close();
             frame.Dispose();
             Settings.Reset();
+            Control.CheckForIllegalCrossThreadCalls = false;
             Environment.SetEnvironmentVariable("STANDIN_CAMERA_DIR", null);
             Environment.SetEnvironmentVariable("STANDIN_OCR_DIR", null);
             Directory.Delete(folder, true);
@@ -205,15 +206,15 @@ namespace CarTransactioin.Tests
         /// <summary>Presses the button and pumps until the worker thread has filled the field.</summary>
         void Recognise(ShiBieDialog dialog, string button, string field, string value)
         {
-            // As a user, press only once the last recognition has ended: each worker ends by aborting
-            // whatever thread the dialog's myThread names, which may already be the next one.
+            // As a user, press only once the last recognition has ended.
             FieldInfo worker = typeof(ShiBieDialog).GetField("myThread", BindingFlags.NonPublic | BindingFlags.Instance);
             while (worker.GetValue(dialog) != null && ((Thread)worker.GetValue(dialog)).IsAlive)
             {
                 Application.DoEvents();
                 Thread.Sleep(50);
             }
-            Get<Control>(gongDan, field).Text = "";
+            // Anything but the awaited value, so that the wait below sees the worker's fill.
+            Get<Control>(gongDan, field).Text = value + "?";
             Get<ToolStrip>(dialog, "toolStrip1").Items[button].PerformClick();
             DateTime deadline = DateTime.Now.AddSeconds(20);
             while (Field(field) != value)
@@ -229,6 +230,10 @@ namespace CarTransactioin.Tests
         {
             ShiBieDialog dialog = Open();
             Get<Button>(dialog, "bt_Link").PerformClick();
+            // Once the order form's lists are loaded (they are formatted off the UI thread): as under a debugger,
+            // a control reached from a thread other than its own throws.
+            SpinWait.SpinUntil(() => { Application.DoEvents(); return Get<ComboBox>(gongDan, "c_CarManager").DrawMode == DrawMode.OwnerDrawFixed; }, 20000);
+            Control.CheckForIllegalCrossThreadCalls = true;
             foreach (string[] party in new[] { new[] { "bt_ScanIDCardBuy", "Buy" }, new[] { "bt_ScanIDCardMail", "Mail" },
                                                new[] { "bt_ScanIDCardDaiBanRen", "DaiBanRenMail" }, new[] { "bt_ScanIDCardDaiBanRenBuy", "DaiBanRenBuy" } })
             {
@@ -265,18 +270,18 @@ namespace CarTransactioin.Tests
             Settings["UseLocalAKSK"] = false;
             ShiBieDialog dialog = Open();
             Get<Button>(dialog, "bt_Link").PerformClick();
-            // Refused, each ShiBie* hands back its placeholder values, and the order form takes them.
-            foreach (string[] job in new[] { new[] { "bt_ScanIDCardBuy", "txt_DepartmentBuy", "张三" }, new[] { "bt_ScanZhiZhaoMail", "txt_DepartmentMail", "张三" },
-                                             new[] { "bt_XingShiZheng", "txt_CarPai", "号牌号码" } })
+            // Refused, each ShiBie* hands back empty values, and the order form takes them: no sample data.
+            foreach (string[] job in new[] { new[] { "bt_ScanIDCardBuy", "txt_DepartmentBuy" }, new[] { "bt_ScanZhiZhaoMail", "txt_DepartmentMail" },
+                                             new[] { "bt_XingShiZheng", "txt_CarPai" } })
             {
                 using (Ui.Watch refused = Ui.Answer("OK"))
                 {
-                    Recognise(dialog, job[0], job[1], job[2]);
+                    Recognise(dialog, job[0], job[1], "");
                     Assert.True(refused.Seen);
                 }
             }
-            Assert.Equal(new[] { "河北省廊坊市", "000000198912090000" }, new[] { Field("txt_AddressBuy"), Field("txt_CardBuy") });
-            Assert.Equal(new[] { "品牌型号", "" }, new[] { Field("txt_CarXingHao"), Field("txt_DengJiDate") });
+            Assert.Equal(new[] { "", "" }, new[] { Field("txt_AddressBuy"), Field("txt_CardBuy") });
+            Assert.Equal(new[] { "", "" }, new[] { Field("txt_CarXingHao"), Field("txt_DengJiDate") });
             Assert.Equal(new[] { 0, 0, 0 }, PaidCounts());
         }
 
