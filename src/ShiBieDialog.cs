@@ -550,6 +550,16 @@ namespace CarTransactioin
             myThread.Start();
         }
 
+        /// <summary>
+        /// Ends a Fill* reading that threw: the video is not running, there is no clip area, or it
+        /// lies outside the frame. Runs on the worker, so the cursor and the message go through Invoke.
+        /// </summary>
+        private void ReadingFailed()
+        {
+            this.Invoke(new Action(() => this.Cursor = Cursors.Default));
+            this.Invoke(new Action(() => MessageBox.Show("识别失败，请检查视频是否已连接、裁剪区域是否正确！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning)));
+        }
+
         private void FillIDCard()
         {
             this.Invoke(new Action(() => this.Cursor = Cursors.WaitCursor));
@@ -579,13 +589,7 @@ namespace CarTransactioin
 
                 }
             }
-            catch
-            {
-                this.Invoke(new Action(() => this.Cursor = Cursors.Default));
-                // The video is not running, there is no clip area, or it lies outside the frame.
-                this.Invoke(new Action(() => MessageBox.Show("识别失败，请检查视频是否已连接、裁剪区域是否正确！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning)));
-                Thread.CurrentThread.Abort();
-            }
+            catch { ReadingFailed(); Thread.CurrentThread.Abort(); }
             this.Invoke(new Action(() => this.Cursor = Cursors.Default));
             Thread.CurrentThread.Abort();
         }
@@ -614,13 +618,7 @@ namespace CarTransactioin
 
                 }
             }
-            catch
-            {
-                this.Invoke(new Action(() => this.Cursor = Cursors.Default));
-                // The video is not running, there is no clip area, or it lies outside the frame.
-                this.Invoke(new Action(() => MessageBox.Show("识别失败，请检查视频是否已连接、裁剪区域是否正确！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning)));
-                Thread.CurrentThread.Abort();
-            }
+            catch { ReadingFailed(); Thread.CurrentThread.Abort(); }
             this.Invoke(new Action(() => this.Cursor = Cursors.Default));
             Thread.CurrentThread.Abort();
         }
@@ -649,13 +647,7 @@ namespace CarTransactioin
 
                 }
             }
-            catch
-            {
-                this.Invoke(new Action(() => this.Cursor = Cursors.Default));
-                // The video is not running, there is no clip area, or it lies outside the frame.
-                this.Invoke(new Action(() => MessageBox.Show("识别失败，请检查视频是否已连接、裁剪区域是否正确！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning)));
-                Thread.CurrentThread.Abort();
-            }
+            catch { ReadingFailed(); Thread.CurrentThread.Abort(); }
             this.Invoke(new Action(() => this.Cursor = Cursors.Default));
             Thread.CurrentThread.Abort();
         }
