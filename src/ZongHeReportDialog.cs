@@ -341,7 +341,7 @@ namespace CarTransactioin
                     zheng++;
                     double a;
                     // An empty or non-numeric amount adds nothing, as on the voided sheets.
-                    if (double.TryParse(returnDT.Rows[i]["FuKuanJinE"].ToString(), out a)) ff += double.Parse(returnDT.Rows[i]["FuKuanJinE"].ToString());
+                    if (double.TryParse(returnDT.Rows[i]["FuKuanJinE"].ToString(), out a)) ff += a;
                 }
                 if (returnDT.Rows[i]["InvoiceKind"].ToString() == "红字")
                 {
@@ -475,9 +475,9 @@ namespace CarTransactioin
                     double a;
                     // The three VAT sums cover non-voided rows only, and like ff they skip an
                     // amount that does not parse.
-                    if (double.TryParse(returnPu.Rows[i]["HanShui"].ToString(), out a)) hf += double.Parse(returnPu.Rows[i]["HanShui"].ToString());
-                    if (double.TryParse(returnPu.Rows[i]["WeiShui"].ToString(), out a)) wf += double.Parse(returnPu.Rows[i]["WeiShui"].ToString());
-                    if (double.TryParse(returnPu.Rows[i]["ShuiE"].ToString(), out a)) sf += double.Parse(returnPu.Rows[i]["ShuiE"].ToString());
+                    if (double.TryParse(returnPu.Rows[i]["HanShui"].ToString(), out a)) hf += a;
+                    if (double.TryParse(returnPu.Rows[i]["WeiShui"].ToString(), out a)) wf += a;
+                    if (double.TryParse(returnPu.Rows[i]["ShuiE"].ToString(), out a)) sf += a;
                 }
                 if (returnPu.Rows[i]["InvoiceKind"].ToString() == "红字")
                 {
