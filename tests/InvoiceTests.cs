@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -173,11 +172,7 @@ namespace CarTransactioin.Tests
         [Fact]
         public void WithTheStockUsedUpTheDialogSaysSoAndSavesNothing()
         {
-            XDocument data = XDocument.Load(Path.Combine(ServerFixture.Bin, "Data.xml"));
-            data.Root.Elements("CarInvoices").Remove();
-            string empty = Path.Combine(Path.GetTempPath(), "NoInvoiceStock.xml");
-            data.Save(empty);
-            server.Start(empty);
+            server.StartWith(data => data.Elements("CarInvoices").Remove());
             try
             {
                 Choose("202612010001");
@@ -195,7 +190,7 @@ namespace CarTransactioin.Tests
             }
             finally
             {
-                server.Start(Path.Combine(ServerFixture.Bin, "Data.xml"));
+                server.Reset();
             }
         }
     }

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using System.Xml.Linq;
 using Xunit;
 
 namespace CarTransactioin.Tests
@@ -126,12 +125,11 @@ namespace CarTransactioin.Tests
         [Fact]
         public void AnInvoiceWithoutAnAmountAddsNothingToTheTotals()
         {
-            XDocument data = XDocument.Load(Path.Combine(ServerFixture.Bin, "Data.xml"));
-            data.Root.Elements("CarInvoices").Single(i => (string)i.Element("ID") == "91").Element("FuKuanJinE").Remove();
-            data.Root.Elements("PuInvoices").Single(i => (string)i.Element("ID") == "191").Element("HanShui").Remove();
-            string file = Path.Combine(Path.GetTempPath(), "InvoiceWithoutAmount.xml");
-            data.Save(file);
-            server.Start(file);
+            server.StartWith(data =>
+            {
+                data.Elements("CarInvoices").Single(i => (string)i.Element("ID") == "91").Element("FuKuanJinE").Remove();
+                data.Elements("PuInvoices").Single(i => (string)i.Element("ID") == "191").Element("HanShui").Remove();
+            });
             try
             {
                 string folder = MakeReport(new DateTime(2026, 12, 1), new DateTime(2026, 12, 31));

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Xunit;
 
 namespace CarTransactioin.Tests
@@ -32,6 +33,16 @@ namespace CarTransactioin.Tests
         public void Reset()
         {
             Start(Path.Combine(Bin, "Data.xml"));
+        }
+
+        /// <summary>Starts the server anew on the seed data as change leaves it (given the data's root), for a test that needs other data; Reset goes back.</summary>
+        public void StartWith(Action<XElement> change)
+        {
+            XDocument data = XDocument.Load(Path.Combine(Bin, "Data.xml"));
+            change(data.Root);
+            string file = Path.Combine(Path.GetTempPath(), "Data-" + Guid.NewGuid().ToString("N") + ".xml");
+            data.Save(file);
+            Start(file);
         }
 
         /// <summary>Starts the server anew on the data in dataFile.</summary>

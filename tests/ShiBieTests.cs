@@ -288,12 +288,11 @@ namespace CarTransactioin.Tests
         [Fact]
         public void WithTheUsersKeysEachRecognitionLowersItsOwnPaidCount()
         {
-            XDocument data = XDocument.Load(Path.Combine(ServerFixture.Bin, "Data.xml"));
-            XElement department = data.Root.Elements("Departments").Single(d => (string)d.Element("DepartmentMark") == "0001");
-            foreach (string count in new[] { "CardNumber", "ZhiZhaoNumber", "XSZNumber" }) department.Element(count).Value = "5";
-            string paid = Path.Combine(folder, "Paid.xml");
-            data.Save(paid);
-            server.Start(paid);
+            server.StartWith(data =>
+            {
+                XElement department = data.Elements("Departments").Single(d => (string)d.Element("DepartmentMark") == "0001");
+                foreach (string count in new[] { "CardNumber", "ZhiZhaoNumber", "XSZNumber" }) department.Element(count).Value = "5";
+            });
             try
             {
                 Settings["UseLocalAKSK"] = false;
@@ -308,7 +307,7 @@ namespace CarTransactioin.Tests
             }
             finally
             {
-                server.Start(Path.Combine(ServerFixture.Bin, "Data.xml"));
+                server.Reset();
             }
         }
     }
