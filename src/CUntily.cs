@@ -205,7 +205,7 @@ namespace CarTransactioin
             return Query(strSql);
         }
 
-        public Maticsoft.Model.ClipArea GetClipAreadModel(int ID)
+        public Maticsoft.Model.ClipArea GetClipAreaModel(int ID)
         {
             this.DBOpen();
             string strSql = "select ID,CardKind,X1,Y1,X2,Y2 from ClipArea where ID=" + ID.ToString();
@@ -225,7 +225,7 @@ namespace CarTransactioin
             return model;
         }
 
-        public Maticsoft.Model.ClipArea GetClipAreadModel(string CardKind)
+        public Maticsoft.Model.ClipArea GetClipAreaModel(string CardKind)
         {
             this.DBOpen();
             string strSql = "select ID,CardKind,X1,Y1,X2,Y2 from ClipArea where CardKind=?";

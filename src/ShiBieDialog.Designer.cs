@@ -64,7 +64,7 @@ namespace CarTransactioin
             this.label3 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.colorDialog1 = new System.Windows.Forms.ColorDialog();
-            this.c_LineWith = new CarTransactioin.MyComboBox();
+            this.c_LineWidth = new CarTransactioin.MyComboBox();
             this.c_Device = new CarTransactioin.MyComboBox();
             this.ck_XingShiZhengFill = new System.Windows.Forms.CheckBox();
             this.toolStrip1.SuspendLayout();
@@ -458,19 +458,19 @@ namespace CarTransactioin
             this.label2.TabIndex = 43;
             this.label2.Text = "线条颜色：";
             // 
-            // c_LineWith
+            // c_LineWidth
             // 
-            this.c_LineWith.DisplayMember = "Text";
-            this.c_LineWith.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
-            this.c_LineWith.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.c_LineWith.FormattingEnabled = true;
-            this.c_LineWith.Location = new System.Drawing.Point(319, 502);
-            this.c_LineWith.MaxDropDownItems = 20;
-            this.c_LineWith.Name = "c_LineWith";
-            this.c_LineWith.Size = new System.Drawing.Size(41, 22);
-            this.c_LineWith.TabIndex = 48;
-            this.c_LineWith.ValueMember = "Value";
-            this.c_LineWith.SelectedIndexChanged += new System.EventHandler(this.c_LineWith_SelectedIndexChanged);
+            this.c_LineWidth.DisplayMember = "Text";
+            this.c_LineWidth.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
+            this.c_LineWidth.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.c_LineWidth.FormattingEnabled = true;
+            this.c_LineWidth.Location = new System.Drawing.Point(319, 502);
+            this.c_LineWidth.MaxDropDownItems = 20;
+            this.c_LineWidth.Name = "c_LineWidth";
+            this.c_LineWidth.Size = new System.Drawing.Size(41, 22);
+            this.c_LineWidth.TabIndex = 48;
+            this.c_LineWidth.ValueMember = "Value";
+            this.c_LineWidth.SelectedIndexChanged += new System.EventHandler(this.c_LineWidth_SelectedIndexChanged);
             // 
             // c_Device
             // 
@@ -502,7 +502,7 @@ namespace CarTransactioin
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(522, 401);
             this.Controls.Add(this.ck_XingShiZhengFill);
-            this.Controls.Add(this.c_LineWith);
+            this.Controls.Add(this.c_LineWidth);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.bt_Color);
             this.Controls.Add(this.txt_Color);
@@ -571,7 +571,7 @@ namespace CarTransactioin
         private System.Windows.Forms.DataGridViewTextBoxColumn Column5;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label2;
-        private CarTransactioin.MyComboBox c_LineWith;
+        private CarTransactioin.MyComboBox c_LineWidth;
         public System.Drawing.Bitmap JieTuImage;
         private System.Windows.Forms.ColorDialog colorDialog1;
         private System.Windows.Forms.CheckBox ck_XingShiZhengFill;

@@ -65,12 +65,12 @@ namespace CarTransactioin
             txt_Color.Text = CarTransactioin.Properties.Settings.Default.ClipColor;
 
             // Item text is parsed back to an int as the pen width, so it must stay numeric.
-            c_LineWith.Items.Add(new ListItem("1", "1"));
-            c_LineWith.Items.Add(new ListItem("2", "2"));
+            c_LineWidth.Items.Add(new ListItem("1", "1"));
+            c_LineWidth.Items.Add(new ListItem("2", "2"));
             // ClipWidth must be 1 or 2, because any other saved value puts the index outside the
-            // two items. Setting the index also fires c_LineWith_SelectedIndexChanged, which saves
+            // two items. Setting the index also fires c_LineWidth_SelectedIndexChanged, which saves
             // and repaints.
-            c_LineWith.SelectedIndex = CarTransactioin.Properties.Settings.Default.ClipWidth - 1;
+            c_LineWidth.SelectedIndex = CarTransactioin.Properties.Settings.Default.ClipWidth - 1;
 
             MainFrame.ShiBieDialogHandle = this;
 
@@ -134,9 +134,9 @@ namespace CarTransactioin
 
         }
 
-        private void c_LineWith_SelectedIndexChanged(object sender, EventArgs e)
+        private void c_LineWidth_SelectedIndexChanged(object sender, EventArgs e)
         {
-            CarTransactioin.Properties.Settings.Default.ClipWidth = int.Parse(c_LineWith.Text);
+            CarTransactioin.Properties.Settings.Default.ClipWidth = int.Parse(c_LineWidth.Text);
             CarTransactioin.Properties.Settings.Default.Save();
             this.videoSourcePlayer1.Refresh();
 
@@ -159,7 +159,7 @@ namespace CarTransactioin
             if (newvalue == this.oldvalue) return;
             //获取对象
             CUntily u = new CUntily();
-            ClipArea m = u.GetClipAreadModel(ID);
+            ClipArea m = u.GetClipAreaModel(ID);
             if (m == null) return;
             //转换新值
             int newvalue1;
@@ -256,7 +256,7 @@ namespace CarTransactioin
             //获取裁剪区域数据
 
             CUntily u = new CUntily();
-            ClipArea m = u.GetClipAreadModel(CardKind);
+            ClipArea m = u.GetClipAreaModel(CardKind);
             //获取视频当前图像并裁剪视频
             System.Drawing.Bitmap bitmap1 = this.videoSourcePlayer1.GetCurrentVideoFrame();
             // Clip areas are stored in player-control pixels, and these ratios map them to frame

@@ -70,13 +70,13 @@ namespace CarTransactioin.Tests
         [Fact]
         public void ClipAreaModelByIdAndByKindThenUpdate()
         {
-            Assert.Equal("身份证", untily.GetClipAreadModel(1).CardKind);
-            ClipArea model = untily.GetClipAreadModel("行驶证");
+            Assert.Equal("身份证", untily.GetClipAreaModel(1).CardKind);
+            ClipArea model = untily.GetClipAreaModel("行驶证");
             Assert.Equal(3, model.ID);
 
             model.X1 = 20; model.Y1 = 140; model.X2 = 190; model.Y2 = 260;
             Assert.True(untily.UpdateClipArea(model));
-            ClipArea read = untily.GetClipAreadModel(3);
+            ClipArea read = untily.GetClipAreaModel(3);
             Assert.Equal(new[] { 20, 140, 190, 260 }, new[] { read.X1, read.Y1, read.X2, read.Y2 });
         }
 

@@ -125,7 +125,7 @@ namespace CarTransactioin.Tests
             grid.BeginEdit(true);
             grid.EditingControl.Text = "200";
             grid.EndEdit();
-            Assert.Equal(200, new CUntily().GetClipAreadModel("身份证").X2);
+            Assert.Equal(200, new CUntily().GetClipAreaModel("身份证").X2);
 
             // The column is numeric (INTEGER in the local database), so the grid itself refuses the text and
             // keeps the cell in edit, before CellEndEdit could show its 数据格式错误！ box.
@@ -135,7 +135,7 @@ namespace CarTransactioin.Tests
             Assert.False(grid.EndEdit());
             Assert.True(grid.IsCurrentCellInEditMode);
             grid.CancelEdit();
-            Assert.Equal(118, new CUntily().GetClipAreadModel("身份证").Y2);
+            Assert.Equal(118, new CUntily().GetClipAreaModel("身份证").Y2);
         }
 
         /// <summary>The pixels of the colour in the video box as the dialog paints it (the clip areas).</summary>
@@ -158,7 +158,7 @@ namespace CarTransactioin.Tests
             ShiBieDialog dialog = Open();
             int opened = dialog.Height;
             ShowClipSettings(dialog);
-            foreach (string name in new[] { "dataGridView1", "txt_Color", "bt_Color", "c_LineWith" })
+            foreach (string name in new[] { "dataGridView1", "txt_Color", "bt_Color", "c_LineWidth" })
                 Assert.True(Get<Control>(dialog, name).Bottom <= dialog.ClientSize.Height, name + " is outside the window");
             // 隐藏裁剪区域设置: the same link again.
             ShowClipSettings(dialog);
@@ -184,7 +184,7 @@ namespace CarTransactioin.Tests
             int thin = Drawn(dialog, Color.Blue);
             Assert.True(thin > 0);
 
-            Get<MyComboBox>(dialog, "c_LineWith").SelectedIndex = 1;
+            Get<MyComboBox>(dialog, "c_LineWidth").SelectedIndex = 1;
             Assert.Equal(2, Settings["ClipWidth"]);
             Assert.True(Drawn(dialog, Color.Blue) > thin * 3 / 2);
         }
