@@ -17,9 +17,8 @@ namespace CarTransactioin
         {
             // new Application() creates the interop type's CoClass: Excel, here the stand-in Excel
             // (stubs/Excel). Looking Excel up by its COM class id aborts Mono.
-            Excel.Application excel = new Excel.Application();
-            excel.ErrorCheckingOptions.BackgroundChecking = false;//去掉右上角的提示绿色。
-            exc = excel;
+            exc = new Excel.Application();
+            exc.ErrorCheckingOptions.BackgroundChecking = false;//去掉右上角的提示绿色。
             if (exc == null)
             {
                 MessageBox.Show("无法启动Excel！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -39,10 +38,8 @@ namespace CarTransactioin
         {
             // Missing.Value is the marker used to leave optional COM arguments out.
             missing = System.Reflection.Missing.Value;
-            Excel.Application excel = new Excel.Application();
-            exc = excel;
-            Microsoft.Office.Interop.Excel.Workbooks workbooks = exc.Workbooks;
-            xBk = workbooks.Add(missing);
+            exc = new Excel.Application();
+            xBk = exc.Workbooks.Add(missing);
             xSt = (_Worksheet)xBk.Application.ActiveSheet;
             xSt.Name = sheetName;
             exc.Visible = false;
@@ -85,8 +82,7 @@ namespace CarTransactioin
         {
             // Text returns the value as it is displayed, so number formats and column width affect
             // the result. A narrow numeric cell can come back as "####".
-            string value = ((Microsoft.Office.Interop.Excel.Range)xSt.Cells[row, cell]).Text.ToString();
-            return value;
+            return ((Microsoft.Office.Interop.Excel.Range)xSt.Cells[row, cell]).Text.ToString();
         }
         /// <summary>
         /// 设置单元格值并自动换行 调整行宽
@@ -131,15 +127,13 @@ namespace CarTransactioin
         /// <returns>单元格范围</returns>
         public Range GetRange(int x, int y, int x1, int y1)
         {
-            Range range = exc.Application.Range[exc.Cells[x, y], exc.Cells[x1, y1]];
-            return range;
+            return exc.Application.Range[exc.Cells[x, y], exc.Cells[x1, y1]];
         }
         public Range GetAllRange()
         {
             // Rows of the sheet covers every cell in xSt, so styles set on this range apply to the
             // whole sheet.
-            Range range = xSt.Rows as Range;
-            return range;
+            return xSt.Rows;
         }
 
         /// <summary>
@@ -240,7 +234,7 @@ namespace CarTransactioin
         /// <summary>
         /// 退出一个Excel
         /// </summary>
-        public void Displose()
+        public void Dispose()
         {
             // Workbooks are closed before Quit so that the process can end, and it ends once the
             // COM references to it are collected. Once these fields are null, any further call on

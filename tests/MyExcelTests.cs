@@ -42,10 +42,10 @@ namespace CarTransactioin.Tests
         }
 
         [Fact]
-        public void DisploseLeavesNoExcel()
+        public void DisposeLeavesNoExcel()
         {
             MyExcel myExcel = new MyExcel("表一");
-            myExcel.Displose();
+            myExcel.Dispose();
             Assert.Null(myExcel.exc);
             Assert.Null(myExcel.xBk);
             Assert.Null(myExcel.xSt);
