@@ -6,7 +6,6 @@ using System.ServiceModel;
 using System.Threading;
 using CarTransactioin.CarTransactionServer;
 using System.Runtime.InteropServices;
-using AForge.Video.DirectShow;
 
 namespace CarTransactioin
 {
@@ -21,12 +20,12 @@ namespace CarTransactioin
         private static extern int FindWindow(string className, string windowName);
 
         [DllImport("user32.dll", EntryPoint = "SetForegroundWindow")]
-        private static extern void SetForegroundWindow(int handler);
+        private static extern void SetForegroundWindow(int hWnd);
 
         DelegateTiShi delegateTiShi=null;
         
         
-        Thread t;
+        Thread reportThread;
         ProcessDialog waitDlg;
         private System.Windows.Forms.Button Cancel;
         private System.Windows.Forms.Button MakeReport;
@@ -183,8 +182,8 @@ namespace CarTransactioin
             {
                 // The workbook is built off the UI thread so the form can show the wait box and
                 // handle the progress calls queued with BeginInvoke.
-                t = new Thread(new ThreadStart(GenerateReport));
-                t.Start();
+                reportThread = new Thread(new ThreadStart(GenerateReport));
+                reportThread.Start();
             }
         }
         /// <summary>
@@ -201,8 +200,7 @@ namespace CarTransactioin
             // ShowDialog blocks, so the wait box is opened through BeginInvoke on the UI thread
             // while this worker keeps building. ShowWait is also where delegateTiShi gets
             // assigned.
-            MethodInvoker mi = new MethodInvoker(ShowWait);
-            this.BeginInvoke(mi);
+            this.BeginInvoke(new MethodInvoker(ShowWait));
             
             // The cursor and the picked dates belong to the UI thread, so they are set and read there.
             this.Invoke(new MethodInvoker(delegate { this.Cursor = Cursors.WaitCursor; }));
@@ -677,7 +675,7 @@ namespace CarTransactioin
                 zuoFei++;
                 double a;
                 // Amounts that don't parse are skipped here instead of throwing.
-                if (double.TryParse(returnDTDel.Rows[i]["FuKuanJinE"].ToString(), out a)) zuoFeiJinE += double.Parse(returnDTDel.Rows[i]["FuKuanJinE"].ToString());
+                if (double.TryParse(returnDTDel.Rows[i]["FuKuanJinE"].ToString(), out a)) zuoFeiJinE += a;
                 this.BeginInvoke(delegateTiShi, new object[]{
                     "正在生成报告，请稍等...", returnDT.Rows.Count+returnPu.Rows.Count+returnDTDel.Rows.Count+returnPuDel.Rows.Count, i+1+returnDT.Rows.Count+returnPu.Rows.Count
                 });
@@ -748,9 +746,9 @@ namespace CarTransactioin
                 double a;
                 // Each amount is added only when it parses; otherwise that column's sum skips the
                 // row.
-                if (double.TryParse(returnPuDel.Rows[i]["HanShui"].ToString(), out a)) zuoFeiHanShuiJinE += double.Parse(returnPuDel.Rows[i]["HanShui"].ToString());
-                if (double.TryParse(returnPuDel.Rows[i]["WeiShui"].ToString(), out a)) zuoFeiWeiShuiJinE += double.Parse(returnPuDel.Rows[i]["WeiShui"].ToString());
-                if (double.TryParse(returnPuDel.Rows[i]["ShuiE"].ToString(), out a)) zuoFeiShuiJinE += double.Parse(returnPuDel.Rows[i]["ShuiE"].ToString());
+                if (double.TryParse(returnPuDel.Rows[i]["HanShui"].ToString(), out a)) zuoFeiHanShuiJinE += a;
+                if (double.TryParse(returnPuDel.Rows[i]["WeiShui"].ToString(), out a)) zuoFeiWeiShuiJinE += a;
+                if (double.TryParse(returnPuDel.Rows[i]["ShuiE"].ToString(), out a)) zuoFeiShuiJinE += a;
 
                 // The offset adds every earlier table's rows, so the last row reaches the full
                 // maximum.
@@ -774,7 +772,7 @@ namespace CarTransactioin
             ExcelToTopName("Microsoft Excel - Sheet1");//对应excel标题
            
             this.BeginInvoke(new MethodInvoker(delegate { waitDlg.Close(); }));
-            if (this.t.IsAlive) this.t.Abort();
+            if (this.reportThread.IsAlive) this.reportThread.Abort();
         }
         /// <summary>
         /// 使excel前台显示，下面是对应excel标题：microsoft excel
@@ -783,12 +781,12 @@ namespace CarTransactioin
         public void ExcelToTopName(string windowname)
         {
             // The window must match both the class name "XLMAIN" and the exact title.
-            int byycxt = FindWindow("XLMAIN", windowname);
+            int hWnd = FindWindow("XLMAIN", windowname);
 
             // FindWindow returns 0 when no window matches, and then nothing is done.
-            if (byycxt != 0) //0说明没找到，不为0就是找到了
+            if (hWnd != 0) //0说明没找到，不为0就是找到了
             {
-                SetForegroundWindow(byycxt);
+                SetForegroundWindow(hWnd);
 
             }
 
