@@ -177,8 +177,8 @@ namespace CarTransactioin
         {
             // Index 11 is the State column, counted in the order the columns are added in
             // InitializeComponent. Adding or reordering columns moves it.
-            string str = this.dataGridView1.Rows[e.RowIndex].Cells[11].Value.ToString();
-            if ((str == "新工单") || (str == "已签合同"))
+            string state = this.dataGridView1.Rows[e.RowIndex].Cells[11].Value.ToString();
+            if ((state == "新工单") || (state == "已签合同"))
             {
                 this.dataGridView1.Rows[e.RowIndex].Cells[11].Style.ForeColor = Color.Red;
             }
@@ -199,10 +199,10 @@ namespace CarTransactioin
 
         private void FillDataGrid()
         {
-            DateTime time = this.txt_StartDate.Value;
+            DateTime startDate = this.txt_StartDate.Value;
             // The end date is sent as the following day. A range picked to end on a month's last
             // day goes out as the first day of the next month.
-            DateTime time2 = this.txt_EndDate.Value.AddDays(1.0);
+            DateTime dayAfterEndDate = this.txt_EndDate.Value.AddDays(1.0);
             IGongDans helper = WcfInvokeFactory.CreateServiceByUrl<IGongDans>(MainFrame.SERVERADDRESS);
             if (this.findKind == 0)
             {
@@ -211,8 +211,8 @@ namespace CarTransactioin
             }
             else if (this.findKind == 2)
             {
-                this.pageBar1.TotalRecord = helper.GetRecordCountFind_GongDans(MainFrame.DEPARTMENTMARK, 0, "", "", "", "", "", time.ToString("yyyyMMdd"), time2.ToString("yyyyMMdd"), MainFrame.USERNAME);
-                this.dataGridView1.DataSource = helper.GetPageListFind_GongDans(MainFrame.DEPARTMENTMARK, 0, "", "", "", "", "", time.ToString("yyyyMMdd"), time2.ToString("yyyyMMdd"), this.pageBar1.PageSize, this.pageBar1.CurrentPage, MainFrame.USERNAME).Tables[0];
+                this.pageBar1.TotalRecord = helper.GetRecordCountFind_GongDans(MainFrame.DEPARTMENTMARK, 0, "", "", "", "", "", startDate.ToString("yyyyMMdd"), dayAfterEndDate.ToString("yyyyMMdd"), MainFrame.USERNAME);
+                this.dataGridView1.DataSource = helper.GetPageListFind_GongDans(MainFrame.DEPARTMENTMARK, 0, "", "", "", "", "", startDate.ToString("yyyyMMdd"), dayAfterEndDate.ToString("yyyyMMdd"), this.pageBar1.PageSize, this.pageBar1.CurrentPage, MainFrame.USERNAME).Tables[0];
             }
             else
             {
