@@ -280,8 +280,8 @@ namespace CarTransactioin
             }
             if (txt_DengJiDate.Text.Trim() != "")
             {
-                DateTime jiaoyidate;
-                if (!DateTime.TryParse(txt_DengJiDate.Text, out jiaoyidate))
+                DateTime dengjidate;
+                if (!DateTime.TryParse(txt_DengJiDate.Text, out dengjidate))
                 {
                     MessageBox.Show("初次登记日期输入错误！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -460,16 +460,14 @@ namespace CarTransactioin
                 txt_Price.Text = vo.PingGuPrice.ToString();
                 txt_PingGuNumber.Text = vo.PingGuNumber;
                 txt_Memo.Text = vo.BeiZhu;
-                if (vo.DengJiDate == null) txt_DengJiDate.Text = ""; else txt_DengJiDate.Text = DateTime.Parse(vo.DengJiDate.ToString()).ToString("yyyy-MM-dd");
+                if (vo.DengJiDate == null) txt_DengJiDate.Text = ""; else txt_DengJiDate.Text = vo.DengJiDate.Value.ToString("yyyy-MM-dd");
                 IArchives bll2 = WcfInvokeFactory.CreateServiceByUrl<IArchives>(MainFrame.SERVERADDRESS);
                 // A missing or undecodable confirmation image leaves the picture box empty instead
                 // of failing the click.
                 try
                 {
                     byte[] qrs = bll2.GetQueRenShuImage_Archive(MainFrame.DEPARTMENTMARK, m_SelectedGongDanNumber, MainFrame.CUSTOMURL);
-                    Bitmap qrsImage = BytesToBitmap(qrs);
-                    Image aa = qrsImage;
-                    p_QueRenShu.Image = aa;
+                    p_QueRenShu.Image = BytesToBitmap(qrs);
                 }
                 catch
                 {
@@ -498,7 +496,7 @@ namespace CarTransactioin
             if (this.dataGridView1.SelectedRows.Count == 0) return;
             // After FillDataGrid the grid can still report a selected row while m_ID is back at
             // -1. This second check stops an update before any row has been clicked.
-            if ((m_ID == -1))
+            if (m_ID == -1)
             {
                 MessageBox.Show("请先在列表中选择一个工单！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -511,8 +509,8 @@ namespace CarTransactioin
             }
             if (txt_DengJiDate.Text.Trim() != "")
             {
-                DateTime jiaoyidate;
-                if (!DateTime.TryParse(txt_DengJiDate.Text, out jiaoyidate))
+                DateTime dengjidate;
+                if (!DateTime.TryParse(txt_DengJiDate.Text, out dengjidate))
                 {
                     MessageBox.Show("初次登记日期输入错误！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -635,11 +633,10 @@ namespace CarTransactioin
 
         private void bt_ReadCardBuy_Click(object sender, EventArgs e)
         {
-            string[] cardcontent = new string[9] { "张某", "男", "汉族", "1990-01-01", "某省某市", "000000199001010000", "某市公安局", "2010-01-01", "2030-01-01" };
             IDCard iDCard = new IDCard();
-            // ReadIDCard's result replaces the array above, in the same field order. Only entry 0
-            // (name), 1 (sex), 2 (nation), 4 (address) and 5 (ID number) are used here.
-            cardcontent = iDCard.ReadIDCard(); // 读身份证
+            // Only entry 0 (name), 1 (sex), 2 (nation), 4 (address) and 5 (ID number) of ReadIDCard's
+            // fields are used here.
+            string[] cardcontent = iDCard.ReadIDCard(); // 读身份证
             this.txt_DepartmentBuy.Text = cardcontent[0];
             this.c_SexBuy.Text = cardcontent[1];
             this.c_NationBuy.Text = cardcontent[2];
@@ -649,9 +646,8 @@ namespace CarTransactioin
 
         private void bt_ReadCardMail_Click(object sender, EventArgs e)
         {
-            string[] cardcontent = new string[9] { "张某", "男", "汉族", "1990-01-01", "某省某市", "000000199001010000", "某市公安局", "2010-01-01", "2030-01-01" };
             IDCard iDCard = new IDCard();
-            cardcontent = iDCard.ReadIDCard(); // 读身份证
+            string[] cardcontent = iDCard.ReadIDCard(); // 读身份证
             this.txt_DepartmentMail.Text = cardcontent[0];
             this.c_SexMail.Text = cardcontent[1];
             this.c_NationMail.Text = cardcontent[2];
@@ -661,9 +657,8 @@ namespace CarTransactioin
 
         private void bt_ReadCardDaiBanRen_Click(object sender, EventArgs e)
         {
-            string[] cardcontent = new string[9] { "张某", "男", "汉族", "1990-01-01", "某省某市", "000000199001010000", "某市公安局", "2010-01-01", "2030-01-01" };
             IDCard iDCard = new IDCard();
-            cardcontent = iDCard.ReadIDCard(); // 读身份证
+            string[] cardcontent = iDCard.ReadIDCard(); // 读身份证
             this.txt_DepartmentDaiBanRenMail.Text = cardcontent[0];
             this.c_SexDaiBanRenMail.Text = cardcontent[1];
             this.c_NationDaiBanRenMail.Text = cardcontent[2];
@@ -673,9 +668,8 @@ namespace CarTransactioin
 
         private void bt_ReadCardDaiBanRenBuy_Click(object sender, EventArgs e)
         {
-            string[] cardcontent = new string[9] { "张某", "男", "汉族", "1990-01-01", "某省某市", "000000199001010000", "某市公安局", "2010-01-01", "2030-01-01" };
             IDCard iDCard = new IDCard();
-            cardcontent = iDCard.ReadIDCard(); // 读身份证
+            string[] cardcontent = iDCard.ReadIDCard(); // 读身份证
             this.txt_DepartmentDaiBanRenBuy.Text = cardcontent[0];
             this.c_SexDaiBanRenBuy.Text = cardcontent[1];
             this.c_NationDaiBanRenBuy.Text = cardcontent[2];
@@ -889,16 +883,12 @@ namespace CarTransactioin
         /// </summary>
         private void bt_FindDaiBanRenBuy_MouseEnter(object sender, EventArgs e)
         {
-            Graphics g = ((PictureBox)sender).CreateGraphics();
             ((PictureBox)sender).BackColor = Color.FromName("ActiveCaption");
-            g.Dispose();
         }
 
         private void bt_FindDaiBanRenBuy_MouseLeave(object sender, EventArgs e)
         {
-            Graphics g = ((PictureBox)sender).CreateGraphics();
             ((PictureBox)sender).BackColor = this.BackColor;
-            g.Dispose();
         }
 
         private void bt_FindDaiBanRenBuy_Click(object sender, EventArgs e)
