@@ -110,7 +110,7 @@ namespace CarTransactioin
                 tx.Rollback();
                 count = -1;
             }
-            this.DBClose(); ;
+            this.DBClose();
             return count;
         }
         /// <summary>
@@ -316,14 +316,12 @@ namespace CarTransactioin
 
         public DataSet GetCarManagers()
         {
-            DataSet ds = Query("select CarManager from Setup_CarManagers");
-            return ds;
+            return Query("select CarManager from Setup_CarManagers");
         }
 
         public DataSet GetCarKind()
         {
-            DataSet ds = Query("select CarKind from Setup_CarKind");
-            return ds;
+            return Query("select CarKind from Setup_CarKind");
         }
 
         public void FillComboBox(string cmdText,ComboBox combox)
