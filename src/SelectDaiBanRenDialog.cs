@@ -150,7 +150,6 @@ namespace CarTransactioin
 
 		public Bitmap BytesToBitmap(byte[] Bytes)
 		{
-			Bitmap result;
 			using (MemoryStream memoryStream = new MemoryStream(Bytes))
 			{
 				// Copying into a second Bitmap frees the result from the stream, which is disposed
@@ -159,9 +158,8 @@ namespace CarTransactioin
 				Bitmap bitmap;
 				using (Bitmap source = new Bitmap(memoryStream)) bitmap = new Bitmap(source);
 				memoryStream.Close();
-				result = bitmap;
+				return bitmap;
 			}
-			return result;
 		}
 
 		protected override void Dispose(bool disposing)

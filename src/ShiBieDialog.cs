@@ -162,9 +162,9 @@ namespace CarTransactioin
             ClipArea m = u.GetClipAreaModel(ID);
             if (m == null) return;
             //转换新值
-            int newvalue1;
+            int coordinate;
             // Non-numeric input is reported and not saved.
-            if (!int.TryParse(newvalue, out newvalue1))
+            if (!int.TryParse(newvalue, out coordinate))
             {
                 MessageBox.Show("数据格式错误！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
@@ -174,10 +174,10 @@ namespace CarTransactioin
                 // hidden and CardKind (1) is read-only, so only columns 2-5 are written.
                 switch (col)
                 {
-                    case 2: m.X1 = newvalue1; break;
-                    case 3: m.Y1 = newvalue1; break;
-                    case 4: m.X2 = newvalue1; break;
-                    case 5: m.Y2 = newvalue1; break;
+                    case 2: m.X1 = coordinate; break;
+                    case 3: m.Y1 = coordinate; break;
+                    case 4: m.X2 = coordinate; break;
+                    case 5: m.Y2 = coordinate; break;
                 }
                 //更新
                 if (u.UpdateClipArea(m))
@@ -232,7 +232,7 @@ namespace CarTransactioin
             Graphics g = e.Graphics;
             //创建画笔
             string color = CarTransactioin.Properties.Settings.Default.ClipColor;
-            Pen p = new Pen(ColorTranslator.FromHtml(color), (float)CarTransactioin.Properties.Settings.Default.ClipWidth);
+            Pen p = new Pen(ColorTranslator.FromHtml(color), CarTransactioin.Properties.Settings.Default.ClipWidth);
             p.DashStyle = DashStyle.Custom;
             p.DashPattern = new float[] { 5f, 5f };
             //循环绘制裁剪区域
@@ -258,12 +258,12 @@ namespace CarTransactioin
             CUntily u = new CUntily();
             ClipArea m = u.GetClipAreaModel(CardKind);
             //获取视频当前图像并裁剪视频
-            System.Drawing.Bitmap bitmap1 = this.videoSourcePlayer1.GetCurrentVideoFrame();
+            System.Drawing.Bitmap frame = this.videoSourcePlayer1.GetCurrentVideoFrame();
             // Clip areas are stored in player-control pixels, and these ratios map them to frame
             // pixels. Example: a 640x480 frame in the 381x297 player gives XZoom ≈ 1.680 and YZoom
             // ≈ 1.616.
-            double XZoom = (bitmap1.Width * 1.0) / (this.videoSourcePlayer1.Width * 1.0);
-            double YZoom = (bitmap1.Height * 1.0) / (this.videoSourcePlayer1.Height * 1.0);
+            double XZoom = (frame.Width * 1.0) / (this.videoSourcePlayer1.Width * 1.0);
+            double YZoom = (frame.Height * 1.0) / (this.videoSourcePlayer1.Height * 1.0);
 
             int X1 = (int)(m.X1 * XZoom);
             int Y1 = (int)(m.Y1 * YZoom);
@@ -275,8 +275,8 @@ namespace CarTransactioin
 
             // The scaled rectangle must lie inside the frame. Otherwise Clone throws, and the
             // Fill* caller's catch tells the user and ends the reading without calling ParentForm.
-            newBitmap = bitmap1.Clone(new System.Drawing.Rectangle(X1, Y1, width, height), PixelFormat.Format32bppRgb);
-            bitmap1.Dispose();
+            newBitmap = frame.Clone(new System.Drawing.Rectangle(X1, Y1, width, height), PixelFormat.Format32bppRgb);
+            frame.Dispose();
             return newBitmap;
         }
 
@@ -667,8 +667,7 @@ namespace CarTransactioin
             isStopVideo = true;
 
             //记录窗体显示位置
-            string str = this.Location.X.ToString() + "," + this.Location.Y.ToString();
-            CarTransactioin.Properties.Settings.Default.ShiBieWindowLocation = str;
+            CarTransactioin.Properties.Settings.Default.ShiBieWindowLocation = this.Location.X.ToString() + "," + this.Location.Y.ToString();
             CarTransactioin.Properties.Settings.Default.Save();
 
             // Cleared here to match the assignment in Load.
